@@ -17,6 +17,8 @@ internal static class JK_FTP_CE
     private static byte[]? mBytes;
     private static NetworkStream? mDataStream;
     private static object? Dns_Resolve;
+    public static string Serwer_Licencji_1 = "203.0.113.10";
+    public static string Serwer_Licencji_2 = "203.0.113.20";
 
     public static string JK_Licencja_CE(string Nip)
     {
@@ -32,13 +34,13 @@ internal static class JK_FTP_CE
 
             try
             {
-                Dns_Resolve = Dns.GetHostEntry("203.0.113.10").AddressList[0];
-                mTCPClient.Connect("203.0.113.10", Convert.ToInt32("21"));
+                Dns_Resolve = Dns.GetHostEntry(Serwer_Licencji_1).AddressList[0];
+                mTCPClient.Connect(Serwer_Licencji_1, Convert.ToInt32("21"));
             }
             catch (Exception ex)
             {
-                Dns_Resolve = Dns.GetHostEntry("203.0.113.20").AddressList[0];
-                mTCPClient.Connect("203.0.113.20", Convert.ToInt32("21"));
+                Dns_Resolve = Dns.GetHostEntry(Serwer_Licencji_2).AddressList[0];
+                mTCPClient.Connect(Serwer_Licencji_2, Convert.ToInt32("21"));
             }
 
             mNetStream = mTCPClient.GetStream();
@@ -90,13 +92,13 @@ internal static class JK_FTP_CE
 
             try
             {
-                Dns_Resolve = Dns.GetHostEntry("203.0.113.10").AddressList[0];
-                mTCPClient.Connect("203.0.113.10", Convert.ToInt32("21"));
+                Dns_Resolve = Dns.GetHostEntry(Serwer_Licencji_1).AddressList[0];
+                mTCPClient.Connect(Serwer_Licencji_1, Convert.ToInt32("21"));
             }
             catch (Exception ex)
             {
-                Dns_Resolve = Dns.GetHostEntry("203.0.113.20").AddressList[0];
-                mTCPClient.Connect("203.0.113.20", Convert.ToInt32("21"));
+                Dns_Resolve = Dns.GetHostEntry(Serwer_Licencji_2).AddressList[0];
+                mTCPClient.Connect(Serwer_Licencji_2, Convert.ToInt32("21"));
             }
 
             mNetStream = mTCPClient.GetStream();
@@ -229,11 +231,11 @@ internal static class JK_FTP_CE
 
                     try
                     {
-                        mTCPData = new TcpClient("203.0.113.10", cmdPasvRet);
+                        mTCPData = new TcpClient(Serwer_Licencji_1, cmdPasvRet);
                     }
                     catch (Exception ex)
                     {
-                        mTCPData = new TcpClient("203.0.113.20", cmdPasvRet);
+                        mTCPData = new TcpClient(Serwer_Licencji_2, cmdPasvRet);
                     }
 
                     mDataStream = mTCPData.GetStream();

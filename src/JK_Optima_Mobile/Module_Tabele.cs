@@ -50,7 +50,7 @@ namespace JK_Optima_Mobile
 
         public static string _Kontrola_Dokumentu_Filtr_Dokumentow = "";
 
-        public static DataTable Tabela_Select(string _select, string _from, string _filtr, string _sortuj, bool _Czy_Konfiguracja)
+        public static DataTable Tabela_Select(string _select, string _from, string _filtr, string _sortuj = "", bool _Czy_Konfiguracja = false)
         {
             string WyslijPolecenie = "SELECT " + _select.Trim() + " FROM " + _from.Trim() + Conversions.ToString(Interaction.IIf(_filtr.Trim() != "", " WHERE " + _filtr.Trim(), "")) + Conversions.ToString(Interaction.IIf(_sortuj.Trim() != "", " order by " + _sortuj.Trim(), ""));
             DataTable Tabela_Select_return = null;
@@ -97,7 +97,7 @@ namespace JK_Optima_Mobile
             return Tabela_Select_return;
         }
 
-        public static object Tabela_WykonajPolecenie_ExecuteScalar(string TekstPolecenia, bool _Czy_Konfiguracja)
+        public static object Tabela_WykonajPolecenie_ExecuteScalar(string TekstPolecenia, bool _Czy_Konfiguracja = false)
         {
             object Tabela_WykonajPolecenie_return2 = null;
             try
@@ -142,7 +142,7 @@ namespace JK_Optima_Mobile
             return Tabela_WykonajPolecenie_return2;
         }
 
-        public static int Tabela_WykonajPolecenie(string TekstPolecenia, bool _Czy_Konfiguracja)
+        public static int Tabela_WykonajPolecenie(string TekstPolecenia, bool _Czy_Konfiguracja = false)
         {
             int Tabela_WykonajPolecenie_return = 0;
             try

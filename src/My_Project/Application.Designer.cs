@@ -347,6 +347,12 @@ namespace JK_Optima_Mobile.My {
                 }
                 return Instance;
             }
+
+            [System.Diagnostics.DebuggerHidden()]
+            private void Dispose__Instance__<T>(ref T instance) where T : System.Windows.Forms.Form {
+                instance.Dispose();
+                instance = null;
+            }
             
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             [System.Diagnostics.DebuggerHidden()]

@@ -1,0 +1,6 @@
+namespace JK_Optima_Mobile
+{
+	public class Form_Wprowadz : System.Windows.Forms.Form
+	{
+	}
+}
