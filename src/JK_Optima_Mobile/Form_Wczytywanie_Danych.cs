@@ -303,6 +303,7 @@ namespace JK_Optima_Mobile {
 				Close();
 			} else {
 				Formularza.ShowDialog();
+				Close();
 			}
 
 		}

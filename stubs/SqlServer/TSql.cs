@@ -30,6 +30,11 @@ public class Wykonawca : IDisposable
 
 	public List<Odpowiedz> Wykonaj(string sql)
 	{
+		if (pol.State != System.Data.ConnectionState.Open)
+		{
+			pol.Close();
+			pol.Open();
+		}
 		var parser = new TSql160Parser(true);
 		var drzewo = (TSqlScript)parser.Parse(new StringReader(sql), out IList<ParseError> bledy);
 		if (bledy.Count > 0) throw new Exception($"Incorrect syntax near line {bledy[0].Line}: {bledy[0].Message}");
