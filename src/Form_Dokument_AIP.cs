@@ -449,6 +449,8 @@ namespace JK_Optima_Mobile
 			TextBox_Wprowadz_Kod.Name = "TextBox_Wprowadz_Kod";
 			TextBox_Wprowadz_Kod.Size = new Size(594, 23);
 			TextBox_Wprowadz_Kod.TabIndex = 22;
+			TextBox_Wprowadz_Kod.TextChanged += new EventHandler(TextBox_Wprowadz_Kod_TextChanged);
+			TextBox_Wprowadz_Kod.KeyDown += new KeyEventHandler(TextBox_Wprowadz_Kod_KeyDown);
 			DataGrid_Pozycje.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
 			DataGrid_Pozycje.BackgroundColor = SystemColors.ActiveCaptionText;
 			DataGrid_Pozycje.Location = new Point(3, 29);
@@ -459,6 +461,7 @@ namespace JK_Optima_Mobile
 			DataGrid_Pozycje.SelectionForeColor = Color.Black;
 			DataGrid_Pozycje.Size = new Size(632, 392);
 			DataGrid_Pozycje.TabIndex = 23;
+			DataGrid_Pozycje.DoubleClick += new EventHandler(DataGrid_Pozycje_DoubleClick);
 			AutoScaleDimensions = new SizeF(96f, 96f);
 			AutoScaleMode = AutoScaleMode.Dpi;
 			BackColor = Color.FromArgb(192, 224, 255);
@@ -542,7 +545,7 @@ namespace JK_Optima_Mobile
 						dataRow["Kod       "] = array[0];
 						dataRow["Ilość "] = "1";
 						dataRow["jm  "] = RuntimeHelpers.GetObjectValue(dataTable.Rows[0]["Twr_JM"]);
-						dataRow["Nazwa         "] = array[4];
+						dataRow["Nazwa         "] = RuntimeHelpers.GetObjectValue(dataTable.Rows[0]["Twr_Nazwa"]);
 						_pom_table_pozycje.Rows.Add(dataRow);
 						_pom_table_pozycje.AcceptChanges();
 						Module_Dodatkowe.Formatuj_Grid(DataGrid_Pozycje, _pom_table_pozycje);
@@ -686,7 +689,7 @@ namespace JK_Optima_Mobile
 				DataTable dataTable = Module_Tabele.Tabela_Select("TrN_DataWys, TrN_DataOpe, TrN_Bufor, TrN_FaId, TrN_TypNB, TrN_Rabat, TrN_FPlId, TrN_PodID, TrN_OdbID, TrN_NumerNr, TrN_Termin, TrN_Opis, TrN_TrNID, TrN_DDfId, TrN_MagZrdId", "cdn.TraNag", "Trn_NumerPelny='" + Strings.Mid(Strings.Mid(((object)Tag).ToString(), 2), 1, Strings.Len(Strings.Mid(((object)Tag).ToString(), 2)) - 5).Replace("'", "''") + "'", "", false);
 				if (dataTable.Rows.Count > 0)
 				{
-					_pom_table_pozycje = Module_Tabele.Tabela_Select("TrE_TwrKod as [Kod       ],  TrE_IloscJM as [Ilość ], TrE_Jm, TrE_Rabat as [Rabat], TrE_CenaT as [Cena   ], TrE_WartoscNetto as [Wartość]", "CDN.TraElem", Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("TrE_TrNId=", dataTable.Rows[0]["TrN_TrNID"]), Interaction.IIf(!(Operators.CompareString(TextBox_Wprowadz_Kod.Text.Trim(), "", false) == 0), " and Tre_TwrKod like '%" + TextBox_Wprowadz_Kod.Text.Replace("'", "''") + "%'", ""))), "TrE_Lp", false);
+					_pom_table_pozycje = Module_Tabele.Tabela_Select("PAE_TwrKod as [Kod       ],PAE_TwrEAN as [EAN       ],  PAE_Ilosc as [Ilość ], PAE_Jm as [jm  ], PAE_TwrNazwa as [Nazwa         ],PAE_PAEId as[__ID__]", "CDN.PodArkuszInwenElem RIGHT OUTER JOIN CDN.PodArkuszInwenNag ON CDN.PodArkuszInwenElem.PAE_PAIId = CDN.PodArkuszInwenNag.PAI_PAIId", Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("PAI_TrNId=", dataTable.Rows[0]["TrN_TrNID"]), " and PAI_NumerNr = " + pom_PAI_NumerNr + Interaction.IIf(!(Operators.CompareString(TextBox_Wprowadz_Kod.Text.Trim(), "", false) == 0), " and PAE_TwrKod like '%" + TextBox_Wprowadz_Kod.Text.Replace("'", "''") + "%'", ""))), "PAE_Lp", false);
 					Module_Dodatkowe.Formatuj_Grid(DataGrid_Pozycje, _pom_table_pozycje);
 					DataGrid_Pozycje.DataSource = _pom_table_pozycje;
 				}

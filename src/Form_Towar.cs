@@ -1269,12 +1269,10 @@ namespace JK_Optima_Mobile {
             }
             this.ComboBox_VAT.Text = "Stawka 23.00%";
             this.ComboBox_JM.Text = "szt";
-            this.TextBox_Kod.Text = "";
             this.TextBox_Nazwa.Text = "";
             this.RadioButton_Towar.Checked = true;
             this.CheckBox_Calkowite.Checked = false;
             this.TextBox_Cena.Text = "0,00 PLN";
-            this.TextBox_EAN.Text = "";
             this.CheckBox_Nieaktywna.Checked = false;
             this.TextBox_PKWiU.Text = "";
             this.TextBox_Opis.Text = "";
@@ -1359,7 +1357,7 @@ namespace JK_Optima_Mobile {
                 string SelectWarunek;
                 // domyślne ceny
                 if ((Operators.CompareString(Strings.Mid(this.Tag.ToString(), 2).ToString().Trim(), "", false) == 0)) {
-                    SelectPole = " DfC_Nazwa as [Nazwa     ], 0 as [Wartość], DfC_Waluta as [Waluta]";
+                    SelectPole = " DfC_Nazwa as [Nazwa     ], 0.00 as [Wartość], DfC_Waluta as [Waluta]";
                     SelectTab = "CDN.DefCeny";
                     SelectWarunek = "((CDN.DefCeny.DfC_Nieaktywna = 0) OR (CDN.DefCeny.DfC_Nieaktywna IS NULL))";
                 }

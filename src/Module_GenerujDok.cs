@@ -288,6 +288,7 @@ strSQL = "";
 				} else if (Operators.CompareString(strTag, "WZ", false) == 0) {				strSQL = strSQL + " " + Conversions.ToString(2) + ",";
 				} else if (Operators.CompareString(strTag, "RO", false) == 0) {				strSQL = strSQL + " " + Conversions.ToString(2) + ",";
 				} else if (Operators.CompareString(strTag, "ZD", false) == 0) {				strSQL = strSQL + " " + Conversions.ToString(4) + ",";
+				} else {				strSQL = strSQL + " " + Conversions.ToString(0) + ",";
 				}
 				strSQL = strSQL + " 1,";
 

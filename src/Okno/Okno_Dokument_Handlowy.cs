@@ -2105,7 +2105,7 @@ namespace JK_Optima_Mobile {
         TextBox_razem_Netto.Text = "0,00";
         TextBox_razem_Brutto.Text = "0,00";
         Module_Dodatkowe.Wczytaj_Pozycje(-1, ref _pom_table_pozycje, DataGrid_Pozycje);
-        Module_Dodatkowe.Wczytaj_Atrybuty(-1, _pom_table_atrybuty, DataGrid_Atrybuty);
+        Module_Dodatkowe.Wczytaj_Atrybuty(-1, ref _pom_table_atrybuty, DataGrid_Atrybuty);
         TextBox_Opis.Text = "";
         PictureBox_Zapisz.Enabled = true;
       }
@@ -2131,7 +2131,7 @@ namespace JK_Optima_Mobile {
           Module_Dodatkowe.Wczytaj_Pozycje(Conversions.ToInteger(tabela.Rows[0]["TrN_TrNID"]), ref _pom_table_pozycje, DataGrid_Pozycje);
           TextBox_razem_Netto.Text = Conversions.ToString(Module_Dodatkowe.Policz_Netto_Brutto(_pom_table_pozycje, true));
           TextBox_razem_Brutto.Text = Conversions.ToString(Module_Dodatkowe.Policz_Netto_Brutto(_pom_table_pozycje, false));
-          Module_Dodatkowe.Wczytaj_Atrybuty(Conversions.ToInteger(tabela.Rows[0]["TrN_TrNID"]), _pom_table_atrybuty, DataGrid_Atrybuty);
+          Module_Dodatkowe.Wczytaj_Atrybuty(Conversions.ToInteger(tabela.Rows[0]["TrN_TrNID"]), ref _pom_table_atrybuty, DataGrid_Atrybuty);
           ComboBox_Kontrahent.SelectedValue = RuntimeHelpers.GetObjectValue(tabela.Rows[0]["TrN_PodID"]);
 
           if (ComboBox_Kontrahent.SelectedValue is int) {

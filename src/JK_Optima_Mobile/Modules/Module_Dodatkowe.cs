@@ -86,7 +86,7 @@ namespace JK_Optima_Mobile
             Formatuj_Grid(_Grid, _pom_table_pozycje);
             _Grid.DataSource = _pom_table_pozycje;
         }
-        public static void Wczytaj_Atrybuty(int _id, DataTable _pom_table_atrybuty, System.Windows.Forms.DataGrid _Grid)
+        public static void Wczytaj_Atrybuty(int _id, ref DataTable _pom_table_atrybuty, System.Windows.Forms.DataGrid _Grid)
         {
             _pom_table_atrybuty = Module_Tabele.Tabela_Select("DAt_Kod as [Atrybut           ], DAt_WartoscTxt as [Wartość                      ]", "CDN.DokAtrybuty", "DAt_TrNId=" + _id, "DAt_DAtId", false);
             Formatuj_Grid(_Grid, _pom_table_atrybuty);

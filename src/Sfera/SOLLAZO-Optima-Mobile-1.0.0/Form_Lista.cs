@@ -537,9 +537,9 @@ namespace JK_Optima_Mobile
 			{
 				var ff = new Form_Towar();
 				ff.Tag = "P ";
-				ff.ShowDialog();
 				ff.TextBox_Kod.Text = TextBox_Szukaj.Text;
 				ff.TextBox_EAN.Text = TextBox_Szukaj.Text;
+				ff.ShowDialog();
 			}
 			else if (Operators.CompareString(Conversions.ToString(Tag), "Cennik", false) == 0)
 			{
@@ -558,7 +558,7 @@ namespace JK_Optima_Mobile
 			}
 			else if ((Strings.InStr("RO,FS,ZD,FZ,PF", Strings.Mid(Conversions.ToString(Tag), Strings.Len(Conversions.ToString(Tag)) - 1), Microsoft.VisualBasic.CompareMethod.Binary)) != 0)
 			{
-				var ff = new Form_Dokument_Handlowy();
+				var ff = My.MyProject.Forms.Form_Dokument_Handlowy;
 				ff.Tag = "P  - " + Strings.Mid(Conversions.ToString(Tag), Strings.Len(Conversions.ToString(Tag)) - 1);
 				ff.ShowDialog();
 			}
@@ -596,7 +596,7 @@ namespace JK_Optima_Mobile
 			{
 				if ((Strings.InStr("RO,FS,ZD,FZ,PF", Strings.Mid(Conversions.ToString(Tag), Strings.Len(Conversions.ToString(Tag)) - 1), Microsoft.VisualBasic.CompareMethod.Binary)) != 0)
 				{
-					var ff = new Form_Dokument_Handlowy();
+					var ff = My.MyProject.Forms.Form_Dokument_Handlowy;
 					ff.Tag = "L" + DataGrid1[DataGrid1.CurrentRowIndex, 1].ToString() + " - " + Strings.Mid(Conversions.ToString(Tag), Strings.Len(Conversions.ToString(Tag)) - 1);
 					ff.ShowDialog();
 				}
@@ -790,7 +790,7 @@ namespace JK_Optima_Mobile
 				if (Operators.CompareString(Conversions.ToString(Tag), "Kody EAN", false) == 0)
 				{
 					var ff = new Form_Zasob();
-					ff.Tag = "L" + DataGrid1[DataGrid1.CurrentRowIndex, 0].ToString();
+					ff.Tag = "L" + DataGrid1[0, 1].ToString();
 					ff.ShowDialog();
 				}
 				else

@@ -815,7 +815,7 @@ namespace JK_Optima_Mobile
                 TextBox_razem_Netto.Text = "0,00";
                 TextBox_razem_Brutto.Text = "0,00";
                 Module_Dodatkowe.Wczytaj_Pozycje(-1, ref _pom_table_pozycje, DataGrid_Pozycje);
-                Module_Dodatkowe.Wczytaj_Atrybuty(-1, _pom_table_atrybuty, DataGrid_Atrybuty);
+                Module_Dodatkowe.Wczytaj_Atrybuty(-1, ref _pom_table_atrybuty, DataGrid_Atrybuty);
                 TextBox_Opis.Text = "";
                 PictureBox_Zapisz.Visible = true;
             }
@@ -840,7 +840,7 @@ namespace JK_Optima_Mobile
                     TextBox_razem_Brutto.Text = Convert.ToString(Module_Dodatkowe.Policz_Netto_Brutto(_pom_table_pozycje, false));
                     TextBox_razem_Netto_Ogolne.Text = TextBox_razem_Netto.Text;
                     TextBox_razem_Brutto_Ogolne.Text = TextBox_razem_Brutto.Text;
-                    Module_Dodatkowe.Wczytaj_Atrybuty(Convert.ToInt32(wiersz["TrN_TrNID"]), _pom_table_atrybuty, DataGrid_Atrybuty);
+                    Module_Dodatkowe.Wczytaj_Atrybuty(Convert.ToInt32(wiersz["TrN_TrNID"]), ref _pom_table_atrybuty, DataGrid_Atrybuty);
                     ComboBox_Kontrahent.SelectedValue = wiersz["TrN_PodID"];
                     if (ComboBox_Kontrahent.SelectedValue is int)
                         Zmien_Kontrahenta(Convert.ToInt32(ComboBox_Kontrahent.SelectedValue), false);
@@ -1000,7 +1000,7 @@ namespace JK_Optima_Mobile
                                 wiersz["Rabat"] = "0";
                                 wiersz["Cena   "] = towar.Rows[0]["Cena"];
                                 wiersz["Wartość"] = towar.Rows[0]["Cena"];
-                                wiersz["Nazwa         "] = wybrany[4];
+                                wiersz["Nazwa         "] = towar.Rows[0]["Twr_Nazwa"];
                                 _pom_table_pozycje.Rows.Add(wiersz);
                                 _pom_table_pozycje.AcceptChanges();
                                 Module_Dodatkowe.Formatuj_Grid(DataGrid_Pozycje, _pom_table_pozycje);
@@ -1189,7 +1189,7 @@ namespace JK_Optima_Mobile
             if (naglowek.Rows.Count > 0)
             {
                 string filtr = TextBox_Wprowadz_Kod.Text.Trim() != "" ? " and Tre_TwrKod like '%" + TextBox_Wprowadz_Kod.Text.Replace("'", "''") + "%'" : "";
-                _pom_table_pozycje = Module_Tabele.Tabela_Select("TrE_TwrKod as [Kod       ],  TrE_IloscJM as [Ilość ], TrE_Jm, TrE_Rabat as [Rabat], TrE_CenaT as [Cena   ], TrE_WartoscNetto as [Wartość]", "CDN.TraElem", "TrE_TrNId=" + naglowek.Rows[0]["TrN_TrNID"] + filtr, "TrE_Lp", false);
+                _pom_table_pozycje = Module_Tabele.Tabela_Select("TrE_TwrKod as [Kod       ],  TrE_IloscJM as [Ilość ], TrE_Jm as [jm  ], TrE_Rabat as [Rabat], TrE_CenaT as [Cena   ], TrE_WartoscNetto as [Wartość],TrE_TwrNazwa as [Nazwa         ],TrE_TrEID as[__ID__]", "CDN.TraElem", "TrE_TrNId=" + naglowek.Rows[0]["TrN_TrNID"] + filtr, "TrE_Lp", false);
                 Module_Dodatkowe.Formatuj_Grid(DataGrid_Pozycje, _pom_table_pozycje);
                 DataGrid_Pozycje.DataSource = _pom_table_pozycje;
             }
