@@ -23,7 +23,14 @@ public class Wykonawca : IDisposable
 	public Wykonawca(string polaczenie)
 	{
 		pol = new NpgsqlConnection(polaczenie);
+		Otworz();
+	}
+
+	// A database recreated under the same name has new type ids (citext): the types are read again.
+	private void Otworz()
+	{
 		pol.Open();
+		pol.ReloadTypes();
 	}
 
 	public void Dispose() => pol.Dispose();
@@ -33,7 +40,7 @@ public class Wykonawca : IDisposable
 		if (pol.State != System.Data.ConnectionState.Open)
 		{
 			pol.Close();
-			pol.Open();
+			Otworz();
 		}
 		var parser = new TSql160Parser(true);
 		var drzewo = (TSqlScript)parser.Parse(new StringReader(sql), out IList<ParseError> bledy);

@@ -72,7 +72,7 @@ namespace JK_Optima_Mobile.Tests
 				return;
 			}
 			if (kroki.Count == 0) return;
-			var forma = formy.LastOrDefault(f => f.GetType() == kroki[0].Typ && !obsluzone.Contains(f));
+			var forma = formy.LastOrDefault(f => f.GetType() == kroki[0].Typ && !obsluzone.Contains(f) && Gotowa(f));
 			if (forma == null) return;
 			obsluzone.Add(forma);
 			var akcja = kroki[0].Akcja;
@@ -80,6 +80,25 @@ namespace JK_Optima_Mobile.Tests
 			try { akcja(forma); }
 			catch (Exception ex) { blad = ex; }
 		}
+
+		// A form that loads itself on activation (its public Shown_… flag) is ready once that flag is set.
+		private static bool Gotowa(Form f)
+		{
+			var flaga = f.GetType().GetFields().FirstOrDefault(x => x.Name.StartsWith("Shown_") && x.FieldType == typeof(bool));
+			return flaga == null || (bool)flaga.GetValue(f);
+		}
+
+		// The main menu, as the start leaves it, for a job started from one of its buttons.
+		public static Form_JK_Optima_Mobile Menu()
+		{
+			Baza.Polacz();
+			Module_Glowny.Optima_Mobile = true;
+			var m = new Form_JK_Optima_Mobile();
+			m.Show();
+			return m;
+		}
+
+		public static System.Data.DataTable Tabela(DataGrid g) => (System.Data.DataTable)g.DataSource;
 
 		private static void ZamknijWszystko()
 		{
