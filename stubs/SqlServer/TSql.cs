@@ -100,8 +100,8 @@ public class Wykonawca : IDisposable
 				return;
 			case ExecuteStatement ex:
 				var proc = (ExecutableProcedureReference)ex.ExecuteSpecification.ExecutableEntity;
-				string wywolanie = "SELECT " + t.Obiekt(proc.ProcedureReference.ProcedureReference.Name) + "(" + string.Join(", ", proc.Parameters.Select(p => t.Wyr(p.ParameterValue))) + ")";
-				wynik.Add(new Odpowiedz { Liczba = Convert.ToInt64(Skalar(wywolanie) is DBNull ? 0 : Skalar(wywolanie)) });
+				var zwrot = Skalar(t.Obiekt(proc.ProcedureReference.ProcedureReference.Name) + "(" + string.Join(", ", proc.Parameters.Select(p => t.Wyr(p.ParameterValue))) + ")");
+				wynik.Add(new Odpowiedz { Liczba = zwrot is DBNull ? 0 : Convert.ToInt64(zwrot) });
 				return;
 			case CreateTableStatement ct:
 				Wykonaj1(t.UtworzTabele(ct));

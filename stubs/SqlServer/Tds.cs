@@ -186,7 +186,7 @@ public class Sesja
 			{
 				var o = odpowiedzi[i];
 				if (o.Zbior != null) w.Zbior(o.Zbior);
-				w.Done((ushort)(i < odpowiedzi.Count - 1 ? 0x01 : 0), 0xC1, o.Liczba ?? o.Zbior?.Wiersze.Count);
+				w.Done((ushort)(i < odpowiedzi.Count - 1 ? 0x01 : 0), (ushort)(o.Zbior != null ? 0xC1 : 0xC3), o.Liczba ?? o.Zbior?.Wiersze.Count);
 			}
 			if (odpowiedzi.Count == 0) w.Done(0, 0, null);
 		}

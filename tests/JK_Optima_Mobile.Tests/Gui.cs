@@ -77,8 +77,12 @@ namespace JK_Optima_Mobile.Tests
 			obsluzone.Add(forma);
 			var akcja = kroki[0].Akcja;
 			kroki.RemoveAt(0);
-			try { akcja(forma); }
-			catch (Exception ex) { blad = ex; }
+			// Posted, not run inside this tick: a dialog that the step opens must let the timer tick again.
+			forma.BeginInvoke((Action)(() =>
+			{
+				try { akcja(forma); }
+				catch (Exception ex) { blad = blad ?? ex; }
+			}));
 		}
 
 		// A form that loads itself on activation (its public Shown_… flag) is ready once that flag is set.

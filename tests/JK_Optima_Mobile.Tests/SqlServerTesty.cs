@@ -40,7 +40,7 @@ namespace JK_Optima_Mobile.Tests
 				Baza.Polacz();
 				Func<System.Windows.Forms.ComboBox, System.Data.DataTable> t = c => (System.Data.DataTable)c.DataSource;
 				Assert.Equal(new object[] { "OPER1", "OPER2" }, t(Module_Glowny.OPER).Rows.Cast<System.Data.DataRow>().Select(r => r["Ope_Kod"]));
-				Assert.Equal(2, t(Module_Glowny.Magazyny).Rows.Count);
+				Assert.Equal(3, t(Module_Glowny.Magazyny).Rows.Count);
 				Assert.Equal(2, t(Module_Glowny.Stawki_VAT).Rows.Count);
 				Assert.Equal(new object[] { "kg", "szt" }, t(Module_Glowny.Jednostki_Miary).Rows.Cast<System.Data.DataRow>().Select(r => r["Gru_Nazwa"]));
 				Assert.Equal(2, t(Module_Glowny.Ceny).Rows.Count);

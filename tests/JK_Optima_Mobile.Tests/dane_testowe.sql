@@ -1,5 +1,5 @@
 INSERT INTO cdn.firma (fir_numer, fir_wartosc) VALUES (1101, '111-222-33-44'), (1156, 'Firma'), (1157, 'Testowa');
-INSERT INTO cdn.magazyny (mag_magid, mag_symbol, mag_rejestr, mag_nieaktywny) VALUES (1, 'M1', 'A1', 0), (2, 'M2', 'A2', 0);
+INSERT INTO cdn.magazyny (mag_magid, mag_symbol, mag_rejestr, mag_nieaktywny) VALUES (1, 'M1', 'A1', 0), (2, 'M2', 'A2', 0), (3, 'M3', 'A3', 0);
 INSERT INTO cdn.twrgrupy (twg_kod, twg_gidtyp, twg_grotyp, twg_gidnumer) VALUES ('G1', -16, -16, 1), ('G2', -16, -16, 2);
 INSERT INTO cdn.grupy (gru_nazwa, gru_typ) VALUES ('szt', 32), ('kg', 32);
 INSERT INTO cdn.defceny (dfc_lp, dfc_nazwa) VALUES (1, 'zakupu'), (5, 'detaliczna');
@@ -22,4 +22,11 @@ UPDATE cdn.tranag SET trn_razemnetto = s.n, trn_razembrutto = s.b FROM (SELECT t
 INSERT INTO cdn.twrzasoby (twz_twrid, twz_magid, twz_trnid, twz_treid, twz_trsiddost, twz_ilosc, twz_quan, twz_wartosc, twz_cena)
   SELECT tre_twrid, tre_magid, tre_trnid, tre_treid, tre_treid, tre_iloscjm, 0, tre_wartoscnetto, tre_cenat FROM cdn.traelem WHERE tre_trnid = 2;
 INSERT INTO cdn.podarkuszinwennag (pai_trnid, pai_numernr, pai_status) VALUES (6, 1, 0);
-SELECT setval(pg_get_serial_sequence('cdn.tranag', 'trn_trnid'), 100);
+DO $$
+DECLARE c record;
+BEGIN
+  FOR c IN SELECT table_name, column_name FROM information_schema.columns WHERE is_identity = 'YES' AND table_schema = 'cdn' LOOP
+    EXECUTE format('SELECT setval(pg_get_serial_sequence(%L, %L), 100)', 'cdn.' || c.table_name, c.column_name);
+  END LOOP;
+END
+$$;
