@@ -123,7 +123,7 @@ namespace JK_Optima_Mobile.Tests
 	// The databases of a test: a new company and Konfiguracja database on the SQL Server stand-in, and a settings file.
 	public static class Baza
 	{
-		public static readonly string Katalog = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../.."));
+		public static readonly string Katalog = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(Baza).Assembly.Location), "../../../../.."));
 		public static string Port = Environment.GetEnvironmentVariable("PORT") ?? "1433";
 
 		public static void Nowa(string nazwa, params string[] pliki)
