@@ -96,7 +96,7 @@ namespace JK_Optima_Mobile.Tests
 		public static Form_JK_Optima_Mobile Menu()
 		{
 			Baza.Polacz();
-			Module_Glowny.Optima_Mobile = true;
+			Module_Glowny.Optima_Mobile = false;
 			var m = new Form_JK_Optima_Mobile();
 			m.Show();
 			return m;

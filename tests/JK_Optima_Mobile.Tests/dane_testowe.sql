@@ -22,6 +22,7 @@ UPDATE cdn.tranag SET trn_razemnetto = s.n, trn_razembrutto = s.b FROM (SELECT t
 INSERT INTO cdn.twrzasoby (twz_twrid, twz_magid, twz_trnid, twz_treid, twz_trsiddost, twz_ilosc, twz_quan, twz_wartosc, twz_cena)
   SELECT tre_twrid, tre_magid, tre_trnid, tre_treid, tre_treid, tre_iloscjm, 0, tre_wartoscnetto, tre_cenat FROM cdn.traelem WHERE tre_trnid = 2;
 INSERT INTO cdn.podarkuszinwennag (pai_trnid, pai_numernr, pai_status) VALUES (6, 1, 0);
+INSERT INTO cdn.dokatrybuty (dat_trnid, dat_kod, dat_wartosctxt) VALUES (3, 'KIEROWCA', 'Jan');
 DO $$
 DECLARE c record;
 BEGIN
