@@ -80,7 +80,7 @@ public class Wykonawca : IDisposable
 					Instrukcja(ifs.ElseStatement, t, wynik);
 				return;
 			case SelectStatement sel when sel.QueryExpression is QuerySpecification qs && qs.SelectElements.All(e => e is SelectSetVariable):
-				var zapytanie = t.Zapytanie(qs, true);
+				var zapytanie = t.Zapytanie(qs);
 				object[] ostatni = null;
 				using (var cmd = new NpgsqlCommand(zapytanie, pol))
 				using (var r = cmd.ExecuteReader())
@@ -90,7 +90,7 @@ public class Wykonawca : IDisposable
 						Przypisz(t.Zmienne[((SelectSetVariable)qs.SelectElements[i]).Variable.Name], ostatni[i]);
 				return;
 			case SelectStatement sel:
-				wynik.Add(new Odpowiedz { Zbior = Zbior(t.Zapytanie(sel.QueryExpression, false)) });
+				wynik.Add(new Odpowiedz { Zbior = Zbior(t.Zapytanie(sel.QueryExpression)) });
 				return;
 			case InsertStatement:
 			case UpdateStatement:
@@ -178,7 +178,7 @@ public class Wykonawca : IDisposable
 		var parametry = cf.Parameters.Select(p => (p.VariableName.Value, Typ: t.TypPg(p.DataType))).ToList();
 		var probny = new Tlumacz(t.Zmienne) { Poziom = 1 };
 		for (int i = 0; i < parametry.Count; i++) probny.Parametry[parametry[i].Value] = $"CAST(NULL AS {parametry[i].Typ})";
-		Wykonaj1("CREATE TEMP VIEW jk_widok_funkcji AS " + probny.Zapytanie(sel.QueryExpression, false));
+		Wykonaj1("CREATE TEMP VIEW jk_widok_funkcji AS " + probny.Zapytanie(sel.QueryExpression));
 		var kolumny = new List<string>();
 		using (var cmd = new NpgsqlCommand("SELECT attname, format_type(atttypid, atttypmod) FROM pg_attribute WHERE attrelid = 'jk_widok_funkcji'::regclass AND attnum > 0 ORDER BY attnum", pol))
 		using (var r = cmd.ExecuteReader())
@@ -186,7 +186,7 @@ public class Wykonawca : IDisposable
 		Wykonaj1("DROP VIEW jk_widok_funkcji");
 		var cialo = new Tlumacz(t.Zmienne) { Poziom = 1 };
 		for (int i = 0; i < parametry.Count; i++) cialo.Parametry[parametry[i].Value] = "$" + (i + 1);
-		Wykonaj1($"CREATE FUNCTION {t.Obiekt(cf.Name)}({string.Join(", ", parametry.Select(p => p.Typ))}) RETURNS TABLE({string.Join(", ", kolumny)}) LANGUAGE sql STABLE AS $jk$ {cialo.Zapytanie(sel.QueryExpression, false)} $jk$");
+		Wykonaj1($"CREATE FUNCTION {t.Obiekt(cf.Name)}({string.Join(", ", parametry.Select(p => p.Typ))}) RETURNS TABLE({string.Join(", ", kolumny)}) LANGUAGE sql STABLE AS $jk$ {cialo.Zapytanie(sel.QueryExpression)} $jk$");
 	}
 }
 
@@ -231,7 +231,7 @@ public class Tlumacz
 		string pg = TypPg(dt);
 		var par = (dt as ParameterizedDataTypeReference)?.Parameters;
 		var z = new Zmienna { Typ = pg.StartsWith("numeric") ? "numeric" : pg is "integer" or "smallint" or "bigint" ? "integer" : pg == "timestamp" ? "timestamp" : "text" };
-		if (z.Typ == "numeric") z.Skala = par != null && par.Count == 2 ? int.Parse(par[1].Value) : par != null && par.Count == 1 ? 0 : 0;
+		if (z.Typ == "numeric") z.Skala = par != null && par.Count == 2 ? int.Parse(par[1].Value) : 0;
 		if (z.Typ == "text") z.Dlugosc = dt.Name.BaseIdentifier.Value.Equals("sysname", StringComparison.OrdinalIgnoreCase) ? 128 : par != null && par.Count > 0 && int.TryParse(par[0].Value, out int n) ? n : 30;
 		return z;
 	}
@@ -277,7 +277,7 @@ public class Tlumacz
 					BinaryExpressionType.Divide => "/", BinaryExpressionType.Modulo => "%", _ => throw new NotSupportedException(b.BinaryExpressionType.ToString())
 				};
 				return Wyr(b.FirstExpression) + " " + op + " " + Wyr(b.SecondExpression);
-			case ScalarSubquery sq: return "(" + Zapytanie(sq.QueryExpression, false) + ")";
+			case ScalarSubquery sq: return "(" + Zapytanie(sq.QueryExpression) + ")";
 			case SearchedCaseExpression sc:
 				return "CASE " + string.Concat(sc.WhenClauses.Select(w => "WHEN " + Warunek(w.WhenExpression) + " THEN " + Wyr(w.ThenExpression) + " "))
 					+ (sc.ElseExpression != null ? "ELSE " + Wyr(sc.ElseExpression) + " " : "") + "END";
@@ -345,8 +345,8 @@ public class Tlumacz
 			case BooleanIsNullExpression n: return Wyr(n.Expression) + (n.IsNot ? " IS NOT NULL" : " IS NULL");
 			case LikePredicate l: return Wyr(l.FirstExpression) + (l.NotDefined ? " NOT" : "") + " LIKE " + Wyr(l.SecondExpression);
 			case InPredicate i:
-				return Wyr(i.Expression) + (i.NotDefined ? " NOT" : "") + " IN (" + (i.Subquery != null ? Zapytanie(i.Subquery.QueryExpression, false) : string.Join(", ", i.Values.Select(Wyr))) + ")";
-			case ExistsPredicate ex: return "EXISTS (" + Zapytanie(ex.Subquery.QueryExpression, false) + ")";
+				return Wyr(i.Expression) + (i.NotDefined ? " NOT" : "") + " IN (" + (i.Subquery != null ? Zapytanie(i.Subquery.QueryExpression) : string.Join(", ", i.Values.Select(Wyr))) + ")";
+			case ExistsPredicate ex: return "EXISTS (" + Zapytanie(ex.Subquery.QueryExpression) + ")";
 			case BooleanTernaryExpression t:
 				return Wyr(t.FirstExpression) + (t.TernaryExpressionType == BooleanTernaryExpressionType.NotBetween ? " NOT" : "") + " BETWEEN " + Wyr(t.SecondExpression) + " AND " + Wyr(t.ThirdExpression);
 			default: throw new NotSupportedException("Condition not supported by the stand-in: " + b.GetType().Name);
@@ -356,20 +356,20 @@ public class Tlumacz
 	// Poziom: 1 for the batch's own result set, whose aliases keep their exact spelling; deeper ones are folded.
 	public int Poziom;
 
-	public string Zapytanie(QueryExpression q, bool przypisanie)
+	public string Zapytanie(QueryExpression q)
 	{
 		Poziom++;
-		try { return Zapytanie1(q, przypisanie); } finally { Poziom--; }
+		try { return Zapytanie1(q); } finally { Poziom--; }
 	}
 
-	private string Zapytanie1(QueryExpression q, bool przypisanie)
+	private string Zapytanie1(QueryExpression q)
 	{
 		string sql;
 		switch (q)
 		{
-			case QueryParenthesisExpression p: sql = "(" + Zapytanie(p.QueryExpression, przypisanie) + ")"; break;
+			case QueryParenthesisExpression p: sql = "(" + Zapytanie(p.QueryExpression) + ")"; break;
 			case BinaryQueryExpression b:
-				sql = Zapytanie(b.FirstQueryExpression, false) + (b.BinaryQueryExpressionType == BinaryQueryExpressionType.Union ? " UNION " : " EXCEPT ") + (b.All ? "ALL " : "") + Zapytanie(b.SecondQueryExpression, false);
+				sql = Zapytanie(b.FirstQueryExpression) + (b.BinaryQueryExpressionType == BinaryQueryExpressionType.Union ? " UNION " : " EXCEPT ") + (b.All ? "ALL " : "") + Zapytanie(b.SecondQueryExpression);
 				break;
 			case QuerySpecification s:
 				var sb = new StringBuilder("SELECT ");
@@ -422,7 +422,7 @@ public class Tlumacz
 			case UnqualifiedJoin u: return Tabela(u.FirstTableReference) + " CROSS JOIN " + Tabela(u.SecondTableReference);
 			case JoinParenthesisTableReference p: return "(" + Tabela(p.Join) + ")";
 			case QueryDerivedTable d:
-				return "(" + Zapytanie(d.QueryExpression, false) + ") AS " + Id(d.Alias.Value) + (d.Columns.Count > 0 ? "(" + string.Join(", ", d.Columns.Select(c => Id(c.Value))) + ")" : "");
+				return "(" + Zapytanie(d.QueryExpression) + ") AS " + Id(d.Alias.Value) + (d.Columns.Count > 0 ? "(" + string.Join(", ", d.Columns.Select(c => Id(c.Value))) + ")" : "");
 			case SchemaObjectFunctionTableReference f:
 				return Obiekt(f.SchemaObject) + "(" + string.Join(", ", f.Parameters.Select(Wyr)) + ")" + " AS " + Id(f.Alias?.Value ?? f.SchemaObject.BaseIdentifier.Value);
 			default: throw new NotSupportedException("Table source not supported by the stand-in: " + t.GetType().Name);
@@ -440,7 +440,7 @@ public class Tlumacz
 				if (spec.Columns.Count > 0) sql += " (" + string.Join(", ", spec.Columns.Select(c => Id(c.MultiPartIdentifier.Identifiers.Last().Value))) + ")";
 				if (spec.InsertSource is ValuesInsertSource v)
 					return sql + " VALUES " + string.Join(", ", v.RowValues.Select(r => "(" + string.Join(", ", r.ColumnValues.Select(Wyr)) + ")"));
-				return sql + " " + Zapytanie(((SelectInsertSource)spec.InsertSource).Select, false);
+				return sql + " " + Zapytanie(((SelectInsertSource)spec.InsertSource).Select);
 			case UpdateStatement u:
 				var us = u.UpdateSpecification;
 				var cel = (NamedTableReference)us.Target;

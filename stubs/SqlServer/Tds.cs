@@ -66,7 +66,7 @@ public class Sesja
 					case 0x12: WyslijPrelogin(); break;
 					case 0x10: Zaloguj(dane); break;
 					case 0x01: Wsad(dane); break;
-					case 0x06: Wyslij(0x04, Done(0x20, 0, null, false)); break;
+					case 0x06: Wyslij(0x04, Done(0x20, 0, null)); break;
 					default: Wyslij(0x04, Blad("Unsupported TDS message " + typ)); break;
 				}
 			}
@@ -199,7 +199,7 @@ public class Sesja
 		Wyslij(0x04, w.Bajty());
 	}
 
-	private static byte[] Done(ushort status, ushort cmd, long? n, bool _) { var t = new Tokeny(); t.Done(status, cmd, n); return t.Bajty(); }
+	private static byte[] Done(ushort status, ushort cmd, long? n) { var t = new Tokeny(); t.Done(status, cmd, n); return t.Bajty(); }
 	private static byte[] Blad(string m) { var t = new Tokeny(); t.Blad(50000, m); t.Done(0x02, 0, null); return t.Bajty(); }
 }
 

@@ -144,7 +144,7 @@ namespace JK_Optima_Mobile.Tests
 			return plik;
 		}
 
-		// A test company with its lookups, products and documents, connected as the program's start connects.
+		// A test company with its lookups, products and documents, connected as the program's start connects (the lists are the main menu's to fill).
 		public static void Polacz()
 		{
 			Nowa("CDN_Firma_Test", "stubs/SqlServer/firma.sql", "tests/JK_Optima_Mobile.Tests/dane_testowe.sql");
@@ -152,7 +152,6 @@ namespace JK_Optima_Mobile.Tests
 			Ustawienia("127.0.0.1," + Port, "CDN_Firma_Test", "CDN_KNF_Test");
 			Form_JK_Optima_Mobile_Load.Wczytaj_Ustawienia();
 			Module_Tabele.Ustal_Connection();
-			Module_Glowny.Wypelnij_Listy();
 		}
 
 		public static object Wartosc(string zapytanie) => Module_Tabele.Tabela_WykonajPolecenie_ExecuteScalar(zapytanie, false);

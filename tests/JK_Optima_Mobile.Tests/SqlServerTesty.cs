@@ -38,6 +38,7 @@ namespace JK_Optima_Mobile.Tests
 			Gui.Uruchom(g => { }, () =>
 			{
 				Baza.Polacz();
+				Module_Glowny.Wypelnij_Listy();
 				Func<System.Windows.Forms.ComboBox, System.Data.DataTable> t = c => (System.Data.DataTable)c.DataSource;
 				Assert.Equal(new object[] { "OPER1", "OPER2" }, t(Module_Glowny.OPER).Rows.Cast<System.Data.DataRow>().Select(r => r["Ope_Kod"]));
 				Assert.Equal(3, t(Module_Glowny.Magazyny).Rows.Count);
