@@ -337,7 +337,6 @@ namespace JK_Optima_Mobile
 		private void Form_Pozycja_Closing(object sender, System.ComponentModel.CancelEventArgs e)
 		{
 			Shown_PozycjaPZ = false;
-		    Close();
 		}
 
         private void PictureBox_Zamknij_Click(System.Object sender, System.EventArgs e)
@@ -348,20 +347,20 @@ namespace JK_Optima_Mobile
 
         private void PictureBox_OK_Click(System.Object sender, System.EventArgs e)
         {
-            if (Conversions.ToDouble(TextBox1.Text.Replace(",", ".")) > 0)
+            if (Conversion.Val(TextBox1.Text.Replace(",", ".")) > 0)
             {
                 System.Data.DataTable tabMag = Module_Tabele.Tabela_Select("*", "cdn.tranag", "trn_trnid=" + Conversions.ToString(pom_TRN_ID), "", false);
 
                 if (tabMag.Rows.Count > 0)
                 {
-                    System.Data.DataTable tabTowar = Module_Tabele.Tabela_Select("twr_twrid, Twr_JM", "cdn.towary", "twr_kod like '" + TextBox_Kod.Text.Trim().ToUpper().Replace("'", "''") + "'", "", false);
+                    System.Data.DataTable tabTowar = Module_Tabele.Tabela_Select("twr_twrid, Twr_JM", "cdn.towary", "twr_kod = '" + TextBox_Kod.Text.Trim().ToUpper().Replace("'", "''") + "'", "", false);
 
                     if (tabTowar.Rows.Count > 0)
                     {
                         int pom_TWR_ID = Conversions.ToInteger(tabTowar.Rows[0]["twr_twrid"]);
                         string pom_Jedn = Conversions.ToString(tabTowar.Rows[0]["Twr_JM"]);
 
-                        Module_GenerujDok.Dodaj_Pozycje_Dokumentu(pom_TWR_ID, Conversions.ToDouble(TextBox1.Text.Replace(",", ".")), pom_Jedn, 0, true, 
+                        Module_GenerujDok.Dodaj_Pozycje_Dokumentu(pom_TWR_ID, Conversion.Val(TextBox1.Text.Replace(",", ".")), pom_Jedn, 0, true, 
                             Conversions.ToInteger(tabMag.Rows[0]["TrN_MagZrdId"]), Conversions.ToInteger(tabMag.Rows[0]["TrN_PodmiotTyp"]), Conversions.ToInteger(tabMag.Rows[0]["TrN_PodId"]), Conversions.ToString(tabMag.Rows[0]["TrN_Waluta"]), 
                             Conversions.ToDouble(tabMag.Rows[0]["TrN_KursL"]), Conversions.ToDouble(tabMag.Rows[0]["TrN_KursM"]), tabMag.Rows[0]["TrN_Rodzaj"], Conversions.ToInteger(tabMag.Rows[0]["TrN_TypNB"]),
                                         Conversions.ToDate(tabMag.Rows[0]["TrN_DataDok"]), Conversions.ToDate(tabMag.Rows[0]["TrN_DataOpe"]), Conversions.ToDate(tabMag.Rows[0]["TrN_DataKur"]), Module_Tabele._Serwer, Module_Tabele._Serwer_Konfiguracja,  pom_TRN_ID);
@@ -396,16 +395,16 @@ namespace JK_Optima_Mobile
         }
         private void PictureBox_UP_Click(System.Object sender, System.EventArgs e)
         {
-            TextBox1.Text = Conversions.ToString(Conversions.ToDouble(TextBox1.Text.Replace(",", ".")) + 1);
+            TextBox1.Text = Conversions.ToString(Conversion.Val(TextBox1.Text.Replace(",", ".")) + 1);
             TextBox1.Focus();
             TextBox1.SelectAll();
         }
 
         private void PictureBox_Down_Click(System.Object sender, System.EventArgs e)
         {
-            if (Conversions.ToDouble(TextBox1.Text.Replace(",", ".")) > 0)
+            if (Conversion.Val(TextBox1.Text.Replace(",", ".")) >= 1)
             {
-                TextBox1.Text = Conversions.ToString(Conversions.ToDouble(TextBox1.Text.Replace(",", ".")) - 1);
+                TextBox1.Text = Conversions.ToString(Conversion.Val(TextBox1.Text.Replace(",", ".")) - 1);
             }
             TextBox1.Focus();
             TextBox1.SelectAll();

@@ -525,7 +525,7 @@ namespace JK_Optima_Mobile
 		{
 			try
 			{
-				Form_Lista form_Lista = new Form_Lista();
+				using Form_Lista form_Lista = new Form_Lista();
 				form_Lista.Shown_Lista = false;
 				form_Lista.Czy_Wybor = true;
 				form_Lista.Tag = "Zasoby";
@@ -550,7 +550,7 @@ namespace JK_Optima_Mobile
 						_pom_table_pozycje.AcceptChanges();
 						Module_Dodatkowe.Formatuj_Grid(DataGrid_Pozycje, _pom_table_pozycje);
 						DataGrid_Pozycje.DataSource = _pom_table_pozycje;
-						Form_Pozycja form_Pozycja = new Form_Pozycja();
+						using Form_Pozycja form_Pozycja = new Form_Pozycja();
 						ComboBox jednostki_Miary = Module_Glowny.Jednostki_Miary;
 						comboBox_Grupa = form_Pozycja.ComboBox_JM;
 						Module_Glowny.Przepisz_Listy(jednostki_Miary, ref comboBox_Grupa);
@@ -563,10 +563,10 @@ namespace JK_Optima_Mobile
 						form_Pozycja.ComboBox_JM.Enabled = false;
 						if (form_Pozycja.ShowDialog() == DialogResult.OK)
 						{
-							dataRow["Ilość "] = Conversions.ToDouble(form_Pozycja.TextBox_Ilosc.Text.Replace(",", "."));
+							dataRow["Ilość "] = Conversion.Val(form_Pozycja.TextBox_Ilosc.Text.Replace(",", "."));
 							dataRow["jm  "] = form_Pozycja.ComboBox_JM.Text;
 							dataRow["EAN       "] = RuntimeHelpers.GetObjectValue(dataTable.Rows[0]["Twr_EAN"]);
-							dataTable.AcceptChanges();
+							_pom_table_pozycje.AcceptChanges();
 							Module_Dodatkowe.Formatuj_Grid(DataGrid_Pozycje, _pom_table_pozycje);
 							DataGrid_Pozycje.DataSource = _pom_table_pozycje;
 						}
@@ -584,7 +584,7 @@ namespace JK_Optima_Mobile
 		{
 			try
 			{
-				Form_Pozycja form_Pozycja = new Form_Pozycja();
+				using Form_Pozycja form_Pozycja = new Form_Pozycja();
 				ComboBox jednostki_Miary = Module_Glowny.Jednostki_Miary;
 				ComboBox comboBox_JM = form_Pozycja.ComboBox_JM;
 				Module_Glowny.Przepisz_Listy(jednostki_Miary, ref comboBox_JM);
@@ -598,8 +598,8 @@ namespace JK_Optima_Mobile
 				if (form_Pozycja.ShowDialog() == DialogResult.OK)
 				{
 					DataTable dataTable = (DataTable)DataGrid_Pozycje.DataSource;
-					dataTable.Rows[DataGrid_Pozycje.CurrentRowIndex]["Ilość "] = Conversions.ToDouble(form_Pozycja.TextBox_Ilosc.Text.Replace(",", "."));
-					dataTable.Rows[DataGrid_Pozycje.CurrentRowIndex]["jm  "] = form_Pozycja.ComboBox_JM.Text;
+					dataTable.DefaultView[DataGrid_Pozycje.CurrentRowIndex].Row["Ilość "] = Conversion.Val(form_Pozycja.TextBox_Ilosc.Text.Replace(",", "."));
+					dataTable.DefaultView[DataGrid_Pozycje.CurrentRowIndex].Row["jm  "] = form_Pozycja.ComboBox_JM.Text;
 					dataTable.AcceptChanges();
 					_pom_table_pozycje = dataTable;
 					Module_Dodatkowe.Formatuj_Grid(DataGrid_Pozycje, _pom_table_pozycje);
@@ -615,9 +615,9 @@ namespace JK_Optima_Mobile
 
 		private void PictureBox_Kosz_Click(object sender, EventArgs e)
 		{
-			if (Module_Dodatkowe.Komunikat(Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("Czy skasować pozycję?\r\n\r\nKod : ", DataGrid_Pozycje[DataGrid_Pozycje.CurrentRowIndex, 0]), "\r\n"), "\r\n"), "Ilość : "), DataGrid_Pozycje[DataGrid_Pozycje.CurrentRowIndex, 2])), MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Uwaga!") == MsgBoxResult.Yes)
+			if (DataGrid_Pozycje.CurrentRowIndex >= 0 && Module_Dodatkowe.Komunikat(Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("Czy skasować pozycję?\r\n\r\nKod : ", DataGrid_Pozycje[DataGrid_Pozycje.CurrentRowIndex, 0]), "\r\n"), "\r\n"), "Ilość : "), DataGrid_Pozycje[DataGrid_Pozycje.CurrentRowIndex, 2])), MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Uwaga!") == MsgBoxResult.Yes)
 			{
-				_pom_table_pozycje.Rows[DataGrid_Pozycje.CurrentRowIndex].Delete();
+				_pom_table_pozycje.DefaultView[DataGrid_Pozycje.CurrentRowIndex].Row.Delete();
 				_pom_table_pozycje.AcceptChanges();
 				DataGrid_Pozycje.DataSource = _pom_table_pozycje;
 			}
@@ -632,7 +632,6 @@ namespace JK_Optima_Mobile
 		private void Form_Dokument_Magazynowy_Closing(object sender, CancelEventArgs e)
 		{
 			Shown_Dokument_AIP = false;
-			Close();
 		}
 
 		private void PictureBox_Zapisz_Click(object sender, EventArgs e)
@@ -689,7 +688,9 @@ namespace JK_Optima_Mobile
 				DataTable dataTable = Module_Tabele.Tabela_Select("TrN_DataWys, TrN_DataOpe, TrN_Bufor, TrN_FaId, TrN_TypNB, TrN_Rabat, TrN_FPlId, TrN_PodID, TrN_OdbID, TrN_NumerNr, TrN_Termin, TrN_Opis, TrN_TrNID, TrN_DDfId, TrN_MagZrdId", "cdn.TraNag", "Trn_NumerPelny='" + Strings.Mid(Strings.Mid(((object)Tag).ToString(), 2), 1, Strings.Len(Strings.Mid(((object)Tag).ToString(), 2)) - 5).Replace("'", "''") + "'", "", false);
 				if (dataTable.Rows.Count > 0)
 				{
-					_pom_table_pozycje = Module_Tabele.Tabela_Select("PAE_TwrKod as [Kod       ],PAE_TwrEAN as [EAN       ],  PAE_Ilosc as [Ilość ], PAE_Jm as [jm  ], PAE_TwrNazwa as [Nazwa         ],PAE_PAEId as[__ID__]", "CDN.PodArkuszInwenElem RIGHT OUTER JOIN CDN.PodArkuszInwenNag ON CDN.PodArkuszInwenElem.PAE_PAIId = CDN.PodArkuszInwenNag.PAI_PAIId", Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("PAI_TrNId=", dataTable.Rows[0]["TrN_TrNID"]), " and PAI_NumerNr = " + pom_PAI_NumerNr + Interaction.IIf(!(Operators.CompareString(TextBox_Wprowadz_Kod.Text.Trim(), "", false) == 0), " and PAE_TwrKod like '%" + TextBox_Wprowadz_Kod.Text.Replace("'", "''") + "%'", ""))), "PAE_Lp", false);
+					// filtr na pozycjach arkusza w pamięci: dodane i zmienione, a jeszcze niezapisane, zostają
+					_pom_table_pozycje = (DataTable)DataGrid_Pozycje.DataSource;
+					_pom_table_pozycje.DefaultView.RowFilter = Conversions.ToString(Interaction.IIf(!(Operators.CompareString(TextBox_Wprowadz_Kod.Text.Trim(), "", false) == 0), "[Kod       ] like '%" + TextBox_Wprowadz_Kod.Text.Replace("'", "''") + "%'", ""));
 					Module_Dodatkowe.Formatuj_Grid(DataGrid_Pozycje, _pom_table_pozycje);
 					DataGrid_Pozycje.DataSource = _pom_table_pozycje;
 				}

@@ -1285,6 +1285,7 @@ namespace JK_Optima_Mobile {
                 this.PB_Zasoby.Visible = false;
                 this.Text = "Towar - Nowy towar";
                 this.Label_Blad_Nazwa.Visible = true;
+                this.TextBox_Kod_TextChanged(this, EventArgs.Empty);
                 this.RadioButton_Towar.Enabled = true;
                 this.RadioButton_Usluga.Enabled = true;
                 this.ComboBox_JM.Enabled = true;
@@ -1329,7 +1330,6 @@ namespace JK_Optima_Mobile {
         
         private void Form_Towar_Closing(object sender, CancelEventArgs e) {
             this.Shown_Towar = false;
-            this.Close();
         }
         
         private void Podstaw_Cene() {
@@ -1396,7 +1396,7 @@ namespace JK_Optima_Mobile {
             try {
                 int id = 0;
                 if ((Operators.CompareString(Strings.Mid(this.Tag.ToString(), 1, 1), "P", false) != 0)) {
-                    DataTable POM_TAB = Module_Tabele.Tabela_Select("Twr_TwrID", "cdn.towary", ("Twr_Kod='" + (Sql_Tekst(this.TextBox_Kod.Text.Trim()) + "'")), "", false);
+                    DataTable POM_TAB = Module_Tabele.Tabela_Select("Twr_TwrID", "cdn.towary", ("Twr_Kod='" + (Sql_Tekst(Strings.Mid(this.Tag.ToString(), 2)) + "'")), "", false);
                     if ((POM_TAB.Rows.Count > 0)) {
                         id = Conversions.ToInteger(POM_TAB.Rows[0]["Twr_TwrID"]);
                     }
@@ -1457,7 +1457,7 @@ namespace JK_Optima_Mobile {
         
         private void PictureBox_Lupa_Click(object sender, EventArgs e) {
             // ustaw okienko zmiany ceny towaru
-            Form_Cena_Waluta f = new Form_Cena_Waluta();
+            using Form_Cena_Waluta f = new Form_Cena_Waluta();
             // załaduj wszystkie waluty
             var Combo_Waluta = f.ComboBox_Waluta;
             Combo_Waluta.DataSource = Module_Tabele.Tabela_Select("WNa_Symbol", "cdn.WalNazwy", "WNa_Nieaktualizowana=0", "", true);
@@ -1490,14 +1490,14 @@ namespace JK_Optima_Mobile {
         
         private void TextBox_EAN_TextChanged(object sender, EventArgs e) {
             bool POM_BOOL = false;
-            if ((Operators.CompareString(Strings.Mid(this.Tag.ToString(), 1, 1), "P", false) == 0)) {
+            if ((Operators.CompareString(Strings.Mid(this.Tag.ToString(), 1, 1), "P", false) == 0) && this.TextBox_EAN.Text.Trim() != "") {
                 POM_BOOL = (Module_Tabele.Tabela_Select("top (1) twr_Ean", "cdn.Towary", ("Twr_Ean='" + (Sql_Tekst(this.TextBox_EAN.Text.Trim()) + "'")), "", false).Rows.Count > 0);
             }
             this.Label_Blad_Ean.Visible = POM_BOOL;
         }
         
         private void PB_Zasoby_Click(object sender, EventArgs e) {
-            Form_Zasob f = new Form_Zasob();
+            using Form_Zasob f = new Form_Zasob();
             f.Tag = ("L" + this.TextBox_Kod.Text);
             f.ShowDialog();
         }

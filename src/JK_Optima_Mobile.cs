@@ -777,7 +777,7 @@ namespace JK_Optima_Mobile
 			Module_Dodatkowe.Czy_ZD = false;
 			Module_Dodatkowe.Czy_PZ = false;
             Module_Dodatkowe.Czy_Kontrola_Dok = false;
-            Form_Wczytywanie_Danych Form_Wczytywanie_Danych1 = new Form_Wczytywanie_Danych();
+            using Form_Wczytywanie_Danych Form_Wczytywanie_Danych1 = new Form_Wczytywanie_Danych();
             Form_Wczytywanie_Danych1.Label.Text = "kontrahentów";
             Form_Wczytywanie_Danych1.ShowDialog();
 		}
@@ -787,7 +787,7 @@ namespace JK_Optima_Mobile
 			Module_Dodatkowe.Czy_ZD = false;
 			Module_Dodatkowe.Czy_PZ = false;
             Module_Dodatkowe.Czy_Kontrola_Dok = false;
-            Form_Wczytywanie_Danych Form_Wczytywanie_Danych1 = new Form_Wczytywanie_Danych();
+            using Form_Wczytywanie_Danych Form_Wczytywanie_Danych1 = new Form_Wczytywanie_Danych();
             Form_Wczytywanie_Danych1.Label.Text = "cennika";
             Form_Wczytywanie_Danych1.ShowDialog();
 		}
@@ -797,7 +797,7 @@ namespace JK_Optima_Mobile
 			Module_Dodatkowe.Czy_ZD = false;
 			Module_Dodatkowe.Czy_PZ = false;
             Module_Dodatkowe.Czy_Kontrola_Dok = false;
-            Form_Wczytywanie_Danych Form_Wczytywanie_Danych1 = new Form_Wczytywanie_Danych();
+            using Form_Wczytywanie_Danych Form_Wczytywanie_Danych1 = new Form_Wczytywanie_Danych();
             Form_Wczytywanie_Danych1.Label.Text = "zasobów";
             Form_Wczytywanie_Danych1.ShowDialog();
 		}
@@ -807,7 +807,7 @@ namespace JK_Optima_Mobile
 			Module_Dodatkowe.Czy_ZD = false;
 			Module_Dodatkowe.Czy_PZ = false;
             Module_Dodatkowe.Czy_Kontrola_Dok = false;
-            Form_Wczytywanie_Danych Form_Wczytywanie_Danych1 = new Form_Wczytywanie_Danych();
+            using Form_Wczytywanie_Danych Form_Wczytywanie_Danych1 = new Form_Wczytywanie_Danych();
             Form_Wczytywanie_Danych1.Label.Text = "dokumentów FS";
             Form_Wczytywanie_Danych1.ShowDialog();
 		}
@@ -817,7 +817,7 @@ namespace JK_Optima_Mobile
 			Module_Dodatkowe.Czy_ZD = false;
 			Module_Dodatkowe.Czy_PZ = false;
             Module_Dodatkowe.Czy_Kontrola_Dok = false;
-            Form_Wczytywanie_Danych Form_Wczytywanie_Danych1 = new Form_Wczytywanie_Danych();
+            using Form_Wczytywanie_Danych Form_Wczytywanie_Danych1 = new Form_Wczytywanie_Danych();
             Form_Wczytywanie_Danych1.Label.Text = "dokumentów ZD";
             Form_Wczytywanie_Danych1.ShowDialog();
 		}
@@ -827,7 +827,7 @@ namespace JK_Optima_Mobile
 			Module_Dodatkowe.Czy_ZD = false;
 			Module_Dodatkowe.Czy_PZ = false;
             Module_Dodatkowe.Czy_Kontrola_Dok = false;
-            Form_Wczytywanie_Danych Form_Wczytywanie_Danych1 = new Form_Wczytywanie_Danych();
+            using Form_Wczytywanie_Danych Form_Wczytywanie_Danych1 = new Form_Wczytywanie_Danych();
             Form_Wczytywanie_Danych1.Label.Text = "dokumentów PZ";
             Form_Wczytywanie_Danych1.ShowDialog();
 		}
@@ -837,7 +837,7 @@ namespace JK_Optima_Mobile
 			Module_Dodatkowe.Czy_ZD = false;
 			Module_Dodatkowe.Czy_PZ = false;
             Module_Dodatkowe.Czy_Kontrola_Dok = false;
-            Form_Wczytywanie_Danych Form_Wczytywanie_Danych1 = new Form_Wczytywanie_Danych();
+            using Form_Wczytywanie_Danych Form_Wczytywanie_Danych1 = new Form_Wczytywanie_Danych();
             Form_Wczytywanie_Danych1.Label.Text = "dokumentów MM";
             Form_Wczytywanie_Danych1.ShowDialog();
 		}
@@ -847,7 +847,7 @@ namespace JK_Optima_Mobile
 			Module_Dodatkowe.Czy_ZD = false;
 			Module_Dodatkowe.Czy_PZ = false;
             Module_Dodatkowe.Czy_Kontrola_Dok = false;
-            Form_Wczytywanie_Danych Form_Wczytywanie_Danych1 = new Form_Wczytywanie_Danych();
+            using Form_Wczytywanie_Danych Form_Wczytywanie_Danych1 = new Form_Wczytywanie_Danych();
             Form_Wczytywanie_Danych1.Label.Text = "dokumentów WZ";
             Form_Wczytywanie_Danych1.ShowDialog();
 		}
@@ -857,7 +857,7 @@ namespace JK_Optima_Mobile
 			Module_Dodatkowe.Czy_ZD = false;
 			Module_Dodatkowe.Czy_PZ = false;
             Module_Dodatkowe.Czy_Kontrola_Dok = false;
-            Form_Wczytywanie_Danych Form_Wczytywanie_Danych1 = new Form_Wczytywanie_Danych();
+            using Form_Wczytywanie_Danych Form_Wczytywanie_Danych1 = new Form_Wczytywanie_Danych();
             Form_Wczytywanie_Danych1.Label.Text = "dokumentów PW";
             Form_Wczytywanie_Danych1.ShowDialog();
 		}
@@ -867,7 +867,7 @@ namespace JK_Optima_Mobile
 			Module_Dodatkowe.Czy_ZD = false;
 			Module_Dodatkowe.Czy_PZ = false;
             Module_Dodatkowe.Czy_Kontrola_Dok = false;
-            Form_Wczytywanie_Danych Form_Wczytywanie_Danych1 = new Form_Wczytywanie_Danych();
+            using Form_Wczytywanie_Danych Form_Wczytywanie_Danych1 = new Form_Wczytywanie_Danych();
             Form_Wczytywanie_Danych1.Label.Text = "dokumentów RW";
             Form_Wczytywanie_Danych1.ShowDialog();
 		}
@@ -877,7 +877,7 @@ namespace JK_Optima_Mobile
 			Module_Dodatkowe.Czy_ZD = false;
 			Module_Dodatkowe.Czy_PZ = false;
             Module_Dodatkowe.Czy_Kontrola_Dok = false;
-            Form_Wczytywanie_Danych Form_Wczytywanie_Danych1 = new Form_Wczytywanie_Danych();
+            using Form_Wczytywanie_Danych Form_Wczytywanie_Danych1 = new Form_Wczytywanie_Danych();
             Form_Wczytywanie_Danych1.Label.Text = "dokumentów FZ";
             Form_Wczytywanie_Danych1.ShowDialog();
 		}
@@ -887,14 +887,14 @@ namespace JK_Optima_Mobile
 			Module_Dodatkowe.Czy_ZD = false;
 			Module_Dodatkowe.Czy_PZ = false;
             Module_Dodatkowe.Czy_Kontrola_Dok = false;
-            Form_Wczytywanie_Danych Form_Wczytywanie_Danych1 = new Form_Wczytywanie_Danych();
+            using Form_Wczytywanie_Danych Form_Wczytywanie_Danych1 = new Form_Wczytywanie_Danych();
             Form_Wczytywanie_Danych1.Label.Text = "dokumentów RO";
             Form_Wczytywanie_Danych1.ShowDialog();
 		}
 		
 		private void PB_Logo_Click(System.Object sender, System.EventArgs e)
 		{
-			Form_Autor Form_Autor1 = new Form_Autor();
+			using Form_Autor Form_Autor1 = new Form_Autor();
             Form_Autor1.ShowDialog();
 		}
 		
@@ -904,7 +904,7 @@ namespace JK_Optima_Mobile
             Module_Dodatkowe.Czy_PZ = false;
             Module_Dodatkowe.Czy_Kontrola_Dok = false;
             Module_Glowny.numer_dokumentu_PZ_ZD = "Kontrola stanów magazynowych.";
-            Form_Wczytywanie_Danych Form_Wczytywanie_Danych1 = new Form_Wczytywanie_Danych();
+            using Form_Wczytywanie_Danych Form_Wczytywanie_Danych1 = new Form_Wczytywanie_Danych();
             Form_Wczytywanie_Danych1.Label.Text = "pozycji EAN";
             Form_Wczytywanie_Danych1.ShowDialog();
 		}
@@ -917,7 +917,7 @@ namespace JK_Optima_Mobile
                 Module_Dodatkowe.Czy_PZ = false;
                 Module_Dodatkowe.Czy_Kontrola_Dok = false;
                 Module_Glowny.numer_dokumentu_PZ_ZD = "Dok. " + Tabela1.Rows[0]["TrN_NumerPelny"];
-                Form_Wczytywanie_Danych Form_Wczytywanie_Danych1 = new Form_Wczytywanie_Danych();
+                using Form_Wczytywanie_Danych Form_Wczytywanie_Danych1 = new Form_Wczytywanie_Danych();
                 Form_Wczytywanie_Danych1.Label.Text = "pozycji EAN";
                 Form_Wczytywanie_Danych1.ShowDialog();
             } else {
@@ -933,7 +933,7 @@ namespace JK_Optima_Mobile
                 Module_Dodatkowe.Czy_PZ = true;
                 Module_Dodatkowe.Czy_Kontrola_Dok = false;
                 Module_Glowny.numer_dokumentu_PZ_ZD = "Dok. " + Tabela1.Rows[0]["TrN_NumerPelny"];
-                Form_Wczytywanie_Danych Form_Wczytywanie_Danych1 = new Form_Wczytywanie_Danych();
+                using Form_Wczytywanie_Danych Form_Wczytywanie_Danych1 = new Form_Wczytywanie_Danych();
                 Form_Wczytywanie_Danych1.Label.Text = "pozycji EAN";
                 Form_Wczytywanie_Danych1.ShowDialog();
             } else {
@@ -948,7 +948,7 @@ namespace JK_Optima_Mobile
                 Module_Dodatkowe.Czy_ZD = false;
                 Module_Dodatkowe.Czy_PZ = false;
                 Module_Dodatkowe.Czy_Kontrola_Dok = true;
-                Form_Wczytywanie_Danych Form_Wczytywanie_Danych1 = new Form_Wczytywanie_Danych();
+                using Form_Wczytywanie_Danych Form_Wczytywanie_Danych1 = new Form_Wczytywanie_Danych();
                 Form_Wczytywanie_Danych1.Label.Text = "kontroli dokumentów WZ";
                 Form_Wczytywanie_Danych1.ShowDialog();
                 Module_Dodatkowe.Czy_Kontrola_Dok = false;
@@ -962,7 +962,7 @@ namespace JK_Optima_Mobile
             Module_Dodatkowe.Czy_ZD = false;
             Module_Dodatkowe.Czy_PZ = false;
             Module_Dodatkowe.Czy_Kontrola_Dok = false;
-            Form_Wczytywanie_Danych Form_Wczytywanie_Danych1 = new Form_Wczytywanie_Danych();
+            using Form_Wczytywanie_Danych Form_Wczytywanie_Danych1 = new Form_Wczytywanie_Danych();
             Form_Wczytywanie_Danych1.Label.Text = "dokumentów AI";
             Form_Wczytywanie_Danych1.ShowDialog();
         }

@@ -378,15 +378,16 @@ strSQL = "";
 					{
 						 if (DT_Temp.Rows.Count > 0)
 						{
-							System.Data.DataTable DT_Towary = Module_Tabele.Tabela_Select("twr_twrid, Twr_JM", "cdn.towary", "twr_kod like '" + Strings.Replace(Convert.ToString(item[0]), "'", "''") + "'");
+							System.Data.DataTable DT_Towary = Module_Tabele.Tabela_Select("twr_twrid, Twr_JM", "cdn.towary", "twr_kod = '" + Strings.Replace(Convert.ToString(item[0]), "'", "''") + "'");
 							if (DT_Towary.Rows.Count > 0)
 							{
 								int twrID = Conversions.ToInteger(DT_Towary.Rows[0]["twr_twrid"]);
-								Wynik = Module_GenerujDok.Dodaj_Pozycje_Dokumentu(twrID, Conversions.ToDouble(Conversions.ToString(item[1]).Replace(",", ".")), Conversions.ToString(item[2]), Conversions.ToDouble(item[4]), false, Conversions.ToInteger(DT_Temp.Rows[0]["TrN_MagZrdId"]), Conversions.ToInteger(DT_Temp.Rows[0]["TrN_PodmiotTyp"]), Conversions.ToInteger(DT_Temp.Rows[0]["TrN_PodId"]), Conversions.ToString(DT_Temp.Rows[0]["TrN_Waluta"]), Conversions.ToDouble(DT_Temp.Rows[0]["TrN_KursL"]), Conversions.ToDouble(DT_Temp.Rows[0]["TrN_KursM"]), DT_Temp.Rows[0]["TrN_Rodzaj"], Conversions.ToInteger(DT_Temp.Rows[0]["TrN_TypNB"]), Conversions.ToDate(DT_Temp.Rows[0]["TrN_DataDok"]), Conversions.ToDate(DT_Temp.Rows[0]["TrN_DataOpe"]), Conversions.ToDate(DT_Temp.Rows[0]["TrN_DataKur"]), Module_Tabele._Serwer, Module_Tabele._Serwer_Konfiguracja, TRN_ID_Temp_ZD);
+								Wynik &= Module_GenerujDok.Dodaj_Pozycje_Dokumentu(twrID, Conversion.Val(Conversions.ToString(item[1]).Replace(",", ".")), Conversions.ToString(item[2]), Conversions.ToDouble(item[4]), false, Conversions.ToInteger(DT_Temp.Rows[0]["TrN_MagZrdId"]), Conversions.ToInteger(DT_Temp.Rows[0]["TrN_PodmiotTyp"]), Conversions.ToInteger(DT_Temp.Rows[0]["TrN_PodId"]), Conversions.ToString(DT_Temp.Rows[0]["TrN_Waluta"]), Conversions.ToDouble(DT_Temp.Rows[0]["TrN_KursL"]), Conversions.ToDouble(DT_Temp.Rows[0]["TrN_KursM"]), DT_Temp.Rows[0]["TrN_Rodzaj"], Conversions.ToInteger(DT_Temp.Rows[0]["TrN_TypNB"]), Conversions.ToDate(DT_Temp.Rows[0]["TrN_DataDok"]), Conversions.ToDate(DT_Temp.Rows[0]["TrN_DataOpe"]), Conversions.ToDate(DT_Temp.Rows[0]["TrN_DataKur"]), Module_Tabele._Serwer, Module_Tabele._Serwer_Konfiguracja, TRN_ID_Temp_ZD);
 							}
 							else
 							{
 								Interaction.MsgBox("Nie znalazłem towaru!");
+								Wynik = false;
 							}
 
 						}
@@ -517,7 +518,7 @@ string strSQL = "declare @NumerNr int " + "\r\n";
 
 				strSQL = strSQL + " )" + "\r\n";
 				strSQL = strSQL + "" + "\r\n";
-				strSQL = strSQL + " SELECT PAI_TrNId FROM cdn.PodArkuszInwenNag WHERE PAI_TrNId = @@IDENTITY" + "\r\n";
+				strSQL = strSQL + " SELECT PAI_TrNId FROM cdn.PodArkuszInwenNag WHERE PAI_PAIId = @@IDENTITY" + "\r\n";
 
 				functionReturnValue = Module_Tabele.Tabela_WykonajPolecenie_ExecuteScalar(strSQL);
 			}
@@ -544,20 +545,25 @@ var DT_Towary_Na_Dokumencie = (DataTable)pom.DataGrid_Pozycje.DataSource;
 					{
 						if (DT_Temp.Rows.Count > 0)
 						{
-							var DT_Towary = Module_Tabele.Tabela_Select("twr_twrid, Twr_Nazwa, Twr_JM, Twr_JMZ,twr_Ean", "cdn.towary", "twr_kod like '" + Strings.Replace(Convert.ToString(item[0]), "'", "''") + "'");
+							var DT_Towary = Module_Tabele.Tabela_Select("twr_twrid, Twr_Nazwa, Twr_JM, Twr_JMZ,twr_Ean", "cdn.towary", "twr_kod = '" + Strings.Replace(Convert.ToString(item[0]), "'", "''") + "'");
 							if (DT_Towary.Rows.Count > 0)
 							{
 								var DT_TraElem = Module_Tabele.Tabela_Select("TrE_TrEID", "CDN.TraElem", Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("(TrE_TrNId = " + Conversions.ToString(pom.pom_PAI_TrNId) + ") AND (TrE_TwrId = ", DT_Towary.Rows[0]["twr_twrid"]), ")")));
+								if (DT_TraElem.Rows.Count == 0)
+								{
+									Interaction.MsgBox("Towaru " + Convert.ToString(item[0]) + " nie ma na dokumencie!");
+									continue;
+								}
 								bool Wynik_Pom = false;
 								System.Data.DataTable DT_PAI = Module_Tabele.Tabela_Select("PAI_PAIId", "CDN.PodArkuszInwenNag",
 									"(PAI_TrNId = " + Conversions.ToString(pom.pom_PAI_TrNId) + ") AND (PAI_NumerNr = " + Conversions.ToString(pom.pom_PAI_NumerNr) + ")");
 
 								if (!Information.IsDBNull(item[5])) {
-																	Wynik_Pom = Module_GenerujDok.Dodaj_Pozycje_Dokumentu_AIP(Conversions.ToInteger(item[5]), Conversions.ToInteger(DT_PAI.Rows[0]["PAI_PAIId"]), Conversions.ToInteger(DT_TraElem.Rows[0]["TrE_TrEID"]), Conversions.ToInteger(DT_Towary.Rows[0]["twr_twrid"]), Conversions.ToString(DT_Towary.Rows[0]["twr_Ean"]), Conversions.ToDouble(Conversions.ToString(item[2]).Replace(",", ".")), Conversions.ToString(item[3]), Conversions.ToString(DT_Towary.Rows[0]["Twr_JMZ"]), Conversions.ToString(item[0]), Conversions.ToString(DT_Towary.Rows[0]["Twr_Nazwa"]), Module_Tabele._Serwer, Module_Tabele._Serwer_Konfiguracja);
+																	Wynik_Pom = Module_GenerujDok.Dodaj_Pozycje_Dokumentu_AIP(Conversions.ToInteger(item[5]), Conversions.ToInteger(DT_PAI.Rows[0]["PAI_PAIId"]), Conversions.ToInteger(DT_TraElem.Rows[0]["TrE_TrEID"]), Conversions.ToInteger(DT_Towary.Rows[0]["twr_twrid"]), Conversions.ToString(DT_Towary.Rows[0]["twr_Ean"]), Conversion.Val(Conversions.ToString(item[2]).Replace(",", ".")), Conversions.ToString(item[3]), Conversions.ToString(DT_Towary.Rows[0]["Twr_JMZ"]), Conversions.ToString(item[0]), Conversions.ToString(DT_Towary.Rows[0]["Twr_Nazwa"]), Module_Tabele._Serwer, Module_Tabele._Serwer_Konfiguracja);
 								}
 								else
 								{
-																					Wynik_Pom = Module_GenerujDok.Dodaj_Pozycje_Dokumentu_AIP(-1, Conversions.ToInteger(DT_PAI.Rows[0]["PAI_PAIId"]), Conversions.ToInteger(DT_TraElem.Rows[0]["TrE_TrEID"]), Conversions.ToInteger(DT_Towary.Rows[0]["twr_twrid"]), Conversions.ToString(DT_Towary.Rows[0]["twr_Ean"]), Conversions.ToDouble(Conversions.ToString(item[2]).Replace(",", ".")), Conversions.ToString(item[3]), Conversions.ToString(DT_Towary.Rows[0]["Twr_JMZ"]), Conversions.ToString(item[0]), Conversions.ToString(DT_Towary.Rows[0]["Twr_Nazwa"]), Module_Tabele._Serwer, Module_Tabele._Serwer_Konfiguracja);
+																					Wynik_Pom = Module_GenerujDok.Dodaj_Pozycje_Dokumentu_AIP(-1, Conversions.ToInteger(DT_PAI.Rows[0]["PAI_PAIId"]), Conversions.ToInteger(DT_TraElem.Rows[0]["TrE_TrEID"]), Conversions.ToInteger(DT_Towary.Rows[0]["twr_twrid"]), Conversions.ToString(DT_Towary.Rows[0]["twr_Ean"]), Conversion.Val(Conversions.ToString(item[2]).Replace(",", ".")), Conversions.ToString(item[3]), Conversions.ToString(DT_Towary.Rows[0]["Twr_JMZ"]), Conversions.ToString(item[0]), Conversions.ToString(DT_Towary.Rows[0]["Twr_Nazwa"]), Module_Tabele._Serwer, Module_Tabele._Serwer_Konfiguracja);
 								}
 
 								functionReturnValue = 0;

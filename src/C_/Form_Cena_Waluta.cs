@@ -570,12 +570,11 @@ namespace JK_Optima_Mobile
 		private void Form_Cena_Waluta_Closing(object sender, CancelEventArgs e)
 		{
 			Shown_Cena_Waluta = false;
-			Close();
 		}
 
 		private void PictureBox_Zapisz_Click(object sender, EventArgs e)
 		{
-			Module_Tabele.Pom_Tab_Ceny.Rows[Conversions.ToInteger(Tag)][1] = Conversions.ToDouble(TextBox1.Text.Replace(",", "."));
+			Module_Tabele.Pom_Tab_Ceny.Rows[Conversions.ToInteger(Tag)][1] = Conversion.Val(TextBox1.Text.Replace(",", "."));
 			Module_Tabele.Pom_Tab_Ceny.Rows[Conversions.ToInteger(Tag)][2] = ComboBox_Waluta.Text;
 			Module_Tabele.Pom_Tab_Ceny.AcceptChanges();
 			Shown_Cena_Waluta = false;
@@ -596,16 +595,16 @@ namespace JK_Optima_Mobile
 
 		private void PictureBox_UP_Click(object sender, EventArgs e)
 		{
-			TextBox1.Text = Conversions.ToString(Conversions.ToDouble(TextBox1.Text.Replace(",", ".")) + 1.0);
+			TextBox1.Text = Conversions.ToString(Conversion.Val(TextBox1.Text.Replace(",", ".")) + 1.0);
 			TextBox1.Focus();
 			TextBox1.SelectAll();
 		}
 
 		private void PictureBox_Down_Click(object sender, EventArgs e)
 		{
-			if (Conversions.ToDouble(TextBox1.Text.Replace(",", ".")) > 0.0)
+			if (Conversion.Val(TextBox1.Text.Replace(",", ".")) >= 1.0)
 			{
-				TextBox1.Text = Conversions.ToString(Conversions.ToDouble(TextBox1.Text.Replace(",", ".")) - 1.0);
+				TextBox1.Text = Conversions.ToString(Conversion.Val(TextBox1.Text.Replace(",", ".")) - 1.0);
 			}
 			TextBox1.Focus();
 			TextBox1.SelectAll();

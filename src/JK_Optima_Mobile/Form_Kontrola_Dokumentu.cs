@@ -138,7 +138,7 @@ namespace JK_Optima_Mobile
 			string ilosc = "1";
 			if (Module_Tabele._Pytac_O_Ilosc.Trim() == "1")
 			{
-				Form_Pozycja form_Pozycja = new Form_Pozycja();
+				using Form_Pozycja form_Pozycja = new Form_Pozycja();
 				form_Pozycja.Tag = "L" + Conversions.ToString(pozycja.Rows[0]["TrE_TrEID"]);
 				form_Pozycja.TextBox_Kod.Text = Conversions.ToString(pozycja.Rows[0]["TrE_TwrKod"]);
 				form_Pozycja.TextBox_Nazwa.Text = Conversions.ToString(pozycja.Rows[0]["TrE_TwrNazwa"]);
@@ -146,7 +146,7 @@ namespace JK_Optima_Mobile
 				form_Pozycja.ComboBox_JM.Enabled = false;
 				if (form_Pozycja.ShowDialog() != DialogResult.OK)
 					return;
-				ilosc = Conversions.ToDouble(form_Pozycja.TextBox_Ilosc.Text.Replace(",", ".")).ToString().Replace(",", ".");
+				ilosc = Conversion.Val(form_Pozycja.TextBox_Ilosc.Text.Replace(",", ".")).ToString().Replace(",", ".");
 			}
 			string id = Conversions.ToString(pozycja.Rows[0]["TrE_TrEID"]);
 			if (Module_Tabele.Tabela_WykonajPolecenie("UPDATE dbo.JK_OMOBILE_K_DOK SET OMOBILE_K_DOK_Ilosc = OMOBILE_K_DOK_Ilosc + " + ilosc + " WHERE (OMOBILE_K_DOK_TrEID = N'" + id + "')", false) == 0)

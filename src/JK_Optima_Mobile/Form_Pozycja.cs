@@ -348,7 +348,7 @@ namespace JK_Optima_Mobile
 		{
 			if (TextBox_Ilosc.Text.Trim() != "")
 			{
-				if (Conversions.ToDouble(TextBox_Ilosc.Text.Replace(",", ".")) <= 0)
+				if (Conversion.Val(TextBox_Ilosc.Text.Replace(",", ".")) <= 0)
 				{
 					Interaction.MsgBox("Ilość musi być większa od 0 (zera)!");
 					return;
@@ -381,7 +381,7 @@ namespace JK_Optima_Mobile
 		{
 			if (TextBox_Ilosc.Text.Trim() == "")
 				TextBox_Ilosc.Text = "0";
-			TextBox_Ilosc.Text = Conversions.ToString(Conversions.ToDouble(TextBox_Ilosc.Text.Replace(",", ".")) + 1);
+			TextBox_Ilosc.Text = Conversions.ToString(Conversion.Val(TextBox_Ilosc.Text.Replace(",", ".")) + 1);
 			TextBox_Ilosc.Focus();
 			TextBox_Ilosc.SelectAll();
 		}
@@ -390,8 +390,8 @@ namespace JK_Optima_Mobile
 		{
 			if (TextBox_Ilosc.Text.Trim() == "")
 				TextBox_Ilosc.Text = "0";
-			if (Conversions.ToDouble(TextBox_Ilosc.Text.Replace(",", ".")) > 0)
-				TextBox_Ilosc.Text = Conversions.ToString(Conversions.ToDouble(TextBox_Ilosc.Text.Replace(",", ".")) - 1);
+			if (Conversion.Val(TextBox_Ilosc.Text.Replace(",", ".")) >= 1)
+				TextBox_Ilosc.Text = Conversions.ToString(Conversion.Val(TextBox_Ilosc.Text.Replace(",", ".")) - 1);
 			TextBox_Ilosc.Focus();
 			TextBox_Ilosc.SelectAll();
 		}

@@ -141,7 +141,7 @@ namespace JK_Optima_Mobile {
 		private void Timer1_Tick(object sender, EventArgs e)
 		{
 			Timer1.Enabled = false;
-			Form_Lista Formularza = new Form_Lista();
+			using Form_Lista Formularza = new Form_Lista();
 			ComboBox Lista;
 			Form_Dokument_Handlowy Dokument;
 			switch (Label.Text) {
@@ -260,6 +260,7 @@ namespace JK_Optima_Mobile {
 				case "Faktury sprzedaży - FS":
 				case "Zamówienia u dostawcy - ZD":
 				case "Faktury zakupu - FZ":
+				case "Faktury pro-forma - FPF":
 				{
 					Formularza.Label1.Text = "Grupa";
 					Lista = Formularza.ComboBox_Grupa;
@@ -322,7 +323,6 @@ namespace JK_Optima_Mobile {
 		{
 			Timer1.Enabled = false;
 			Timer2.Enabled = false;
-			Close();
 		}
 	}
 }

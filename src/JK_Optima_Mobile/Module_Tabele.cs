@@ -76,7 +76,7 @@ namespace JK_Optima_Mobile
                 Exception Error = ex;
                 try
                 {
-                    var pom1 = new System.IO.StreamWriter(path + "Error_Log_" + Strings.Format(DateAndTime.Now, "yyyyMMdd_HHmmss") + ".txt");
+                    using var pom1 = new System.IO.StreamWriter(path + "Error_Log_" + Strings.Format(DateAndTime.Now, "yyyyMMdd_HHmmss") + ".txt");
                     pom1.WriteLine("Błąd:Tabela_Select\r\nTekst polecenia: " + WyslijPolecenie + "\r\n\r\n\r\n" + Error.ToString() + "\r\n" + ((SqlException)Error).Errors[0].Message);
                     pom1.Flush();
                     pom1.Close();
@@ -119,7 +119,7 @@ namespace JK_Optima_Mobile
                 Exception Error2 = ex;
                 try
                 {
-                    var pom1 = new System.IO.StreamWriter(path + "Error_Log_" + Strings.Format(DateAndTime.Now, "yyyyMMdd_HHmmss") + ".txt");
+                    using var pom1 = new System.IO.StreamWriter(path + "Error_Log_" + Strings.Format(DateAndTime.Now, "yyyyMMdd_HHmmss") + ".txt");
                     pom1.WriteLine("Błąd:Tabela_Select\r\nTekst polecenia: " + TekstPolecenia + "\r\n\r\n\r\n" + Error2.ToString() + "\r\n" + ((SqlException)Error2).Errors[0].Message);
                     pom1.Flush();
                     pom1.Close();
@@ -164,7 +164,7 @@ namespace JK_Optima_Mobile
                 Exception Error = ex;
                 try
                 {
-                    var pom1 = new System.IO.StreamWriter(path + "Error_Log_" + Strings.Format(DateAndTime.Now, "yyyyMMdd_HHmmss") + ".txt");
+                    using var pom1 = new System.IO.StreamWriter(path + "Error_Log_" + Strings.Format(DateAndTime.Now, "yyyyMMdd_HHmmss") + ".txt");
                     pom1.WriteLine("Błąd:Tabela_Select\r\nTekst polecenia: " + TekstPolecenia + "\r\n\r\n\r\n" + Error.ToString() + "\r\n" + ((SqlException)Error).Errors[0].Message);
                     pom1.Flush();
                     pom1.Close();
@@ -212,7 +212,7 @@ namespace JK_Optima_Mobile
                 Exception Error = ex;
                 try
                 {
-                    var pom1 = new System.IO.StreamWriter(path + "Error_Log_" + Strings.Format(DateAndTime.Now, "yyyyMMdd_HHmmss") + ".txt");
+                    using var pom1 = new System.IO.StreamWriter(path + "Error_Log_" + Strings.Format(DateAndTime.Now, "yyyyMMdd_HHmmss") + ".txt");
                     pom1.WriteLine("Błąd:Tabela_Select\r\nTekst polecenia: " + TekstPolecenia + "\r\n\r\n\r\n" + Error.ToString() + "\r\n" + ((SqlException)Error).Errors[0].Message);
                     pom1.Flush();
                     pom1.Close();
@@ -267,7 +267,7 @@ namespace JK_Optima_Mobile
                 Exception ex2 = ex;
                 try
                 {
-                    var pom1 = new System.IO.StreamWriter(path + "Error_Log_" + Strings.Format(DateAndTime.Now, "yyyyMMdd_HHmmss") + ".txt");
+                    using var pom1 = new System.IO.StreamWriter(path + "Error_Log_" + Strings.Format(DateAndTime.Now, "yyyyMMdd_HHmmss") + ".txt");
                     pom1.WriteLine("Błąd:Tabela_Select\r\n\r\n\r\n" + ex2.ToString() + "\r\n" + ((SqlException)ex2).Errors[0].Message);
                     pom1.Flush();
                     pom1.Close();

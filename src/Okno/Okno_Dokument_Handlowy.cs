@@ -2274,7 +2274,7 @@ namespace JK_Optima_Mobile {
       switch (TabControl1.SelectedIndex) {
         case 2:
           {
-            Form_Lista okno_Lista = new Form_Lista();
+            using Form_Lista okno_Lista = new Form_Lista();
             okno_Lista.Tag = "Zasoby";
             okno_Lista.Label1.Text = "Grupa";
             Form_Lista argokno_Lista = okno_Lista;
@@ -2302,7 +2302,7 @@ namespace JK_Optima_Mobile {
       switch (TabControl1.SelectedIndex) {
         case 2:
           {
-            Form_Pozycja okno_Pozycja = new Form_Pozycja();
+            using Form_Pozycja okno_Pozycja = new Form_Pozycja();
             okno_Pozycja.ShowDialog();
             break;
           }
@@ -2323,8 +2323,9 @@ namespace JK_Optima_Mobile {
       switch (TabControl1.SelectedIndex) {
         case 2:
           {
-            if (Module_Dodatkowe.Komunikat(Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("Czy skasować pozycję?\r\n\r\nKod : ", DataGrid_Pozycje[DataGrid_Pozycje.CurrentRowIndex, 0]), "\r\n"), "\r\n"), "Ilość : "), DataGrid_Pozycje[DataGrid_Pozycje.CurrentRowIndex, 1])), MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Uwaga!") == MsgBoxResult.Yes) {
+            if (DataGrid_Pozycje.CurrentRowIndex >= 0 && Module_Dodatkowe.Komunikat(Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("Czy skasować pozycję?\r\n\r\nKod : ", DataGrid_Pozycje[DataGrid_Pozycje.CurrentRowIndex, 0]), "\r\n"), "\r\n"), "Ilość : "), DataGrid_Pozycje[DataGrid_Pozycje.CurrentRowIndex, 1])), MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Uwaga!") == MsgBoxResult.Yes) {
               _pom_table_pozycje.Rows[DataGrid_Pozycje.CurrentRowIndex].Delete();
+              _pom_table_pozycje.AcceptChanges();
               DataGrid_Pozycje.DataSource = _pom_table_pozycje;
             }
 
@@ -2333,8 +2334,9 @@ namespace JK_Optima_Mobile {
 
         case 4:
           {
-            if (Module_Dodatkowe.Komunikat(Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("Czy skasować atrybut?\r\n\r\nAtrybut : ", DataGrid_Atrybuty[DataGrid_Atrybuty.CurrentRowIndex, 0]), "\r\n"), "\r\n"), "Wartość : "), DataGrid_Atrybuty[DataGrid_Atrybuty.CurrentRowIndex, 1])), MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Uwaga!") == MsgBoxResult.Yes) {
+            if (DataGrid_Atrybuty.CurrentRowIndex >= 0 && Module_Dodatkowe.Komunikat(Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("Czy skasować atrybut?\r\n\r\nAtrybut : ", DataGrid_Atrybuty[DataGrid_Atrybuty.CurrentRowIndex, 0]), "\r\n"), "\r\n"), "Wartość : "), DataGrid_Atrybuty[DataGrid_Atrybuty.CurrentRowIndex, 1])), MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Uwaga!") == MsgBoxResult.Yes) {
               _pom_table_atrybuty.Rows[DataGrid_Atrybuty.CurrentRowIndex].Delete();
+              _pom_table_atrybuty.AcceptChanges();
               DataGrid_Atrybuty.DataSource = _pom_table_atrybuty;
             }
 
@@ -2353,7 +2355,6 @@ namespace JK_Optima_Mobile {
 
     private void Form_Dokument_Handlowy_Closing(object sender, CancelEventArgs e) {
       Shown_Dokument_Handlowy = false;
-      this.Close();
     }
 
     private void PictureBox_Zapisz_Click(object sender, EventArgs e) {

@@ -575,6 +575,11 @@ namespace JK_Optima_Mobile
 			else if ((Strings.InStr("AI", Strings.Mid(Conversions.ToString(Tag), Strings.Len(Conversions.ToString(Tag)) - 1), Microsoft.VisualBasic.CompareMethod.Binary)) != 0)
 			{
 				// *-*-*-* Ustawianie Seri jako nową Transakcję typu AI -
+				if (DataGrid1.CurrentRowIndex < 0)
+				{
+					Interaction.MsgBox("Najpierw zaznacz pozycję!", MsgBoxStyle.DefaultButton1, null);
+					return;
+				}
 				var idai = Conversions.ToInteger(Module_GenerujDok.Dodaj_Dokument_AIP(Conversions.ToInteger(DataGrid1[DataGrid1.CurrentRowIndex, 5].ToString().Trim())));
 				Podstaw_Dane();
 			}
@@ -662,7 +667,7 @@ namespace JK_Optima_Mobile
 				}
 				else if (Operators.CompareString(Conversions.ToString(Tag), "Cennik", false) == 0)
 				{
-					if (DataGrid1.CurrentRowIndex > 0)
+					if (DataGrid1.CurrentRowIndex >= 0)
 					{
 						var czy = Module_Tabele.Tabela_Select("top (1) tre_treid", "cdn.TraElem", "TrE_TwrKod='" + Tekst_SQL(DataGrid1[DataGrid1.CurrentRowIndex, 0].ToString().Trim()) + "'", "", false);
 						if (czy.Rows.Count > 0)
@@ -677,7 +682,7 @@ namespace JK_Optima_Mobile
 				}
 				else if (Operators.CompareString(Conversions.ToString(Tag), "Kontrahenci", false) == 0)
 				{
-					if (DataGrid1.CurrentRowIndex > 0)
+					if (DataGrid1.CurrentRowIndex >= 0)
 					{
 						var czy = Module_Tabele.Tabela_Select("TOP (1) TrN_TrNID", "CDN.TraNag INNER JOIN CDN.Kontrahenci AS Kontrahenci_1 ON CDN.TraNag.TrN_OdbID = Kontrahenci_1.Knt_KntId INNER JOIN CDN.Kontrahenci ON CDN.TraNag.TrN_PodID = CDN.Kontrahenci.Knt_KntId", "(Kontrahenci.Knt_Kod = '" + Tekst_SQL(DataGrid1[DataGrid1.CurrentRowIndex, 0].ToString().Trim()) + "') OR (Kontrahenci_1.Knt_Kod = '" + Tekst_SQL(DataGrid1[DataGrid1.CurrentRowIndex, 0].ToString().Trim()) + "')", "", false);
 						if (czy.Rows.Count > 0)

@@ -978,7 +978,7 @@ namespace JK_Optima_Mobile
                 case 1:
                     try
                     {
-                        Form_Lista lista = new Form_Lista();
+                        using Form_Lista lista = new Form_Lista();
                         lista.Shown_Lista = false;
                         lista.Czy_Wybor = true;
                         lista.Tag = "Zasoby";
@@ -989,7 +989,7 @@ namespace JK_Optima_Mobile
                         if (lista.ShowDialog() == DialogResult.OK)
                         {
                             string[] wybrany = (string[])lista.Tag;
-                            DataTable towar = Module_Tabele.Tabela_Select("Twr_Kod,Twr_Nazwa,Twr_JM,(SELECT TwC_Wartosc FROM cdn.TwrCeny  WHERE (TwC_TwCNumer=5 and Twc_TwrId = Twr_TwrId)) as Cena", "CDN.Towary", "(Twr_Kod = '" + wybrany[0].Replace("'", "''") + "')", "", false);
+                            DataTable towar = Module_Tabele.Tabela_Select("Twr_Kod,Twr_Nazwa,Twr_JM,ISNULL((SELECT TwC_Wartosc FROM cdn.TwrCeny  WHERE (TwC_TwCNumer=5 and Twc_TwrId = Twr_TwrId)), 0) as Cena", "CDN.Towary", "(Twr_Kod = '" + wybrany[0].Replace("'", "''") + "')", "", false);
                             if (towar.Rows.Count > 0)
                             {
                                 _pom_table_pozycje = (DataTable)DataGrid_Pozycje.DataSource;
@@ -1006,7 +1006,7 @@ namespace JK_Optima_Mobile
                                 Module_Dodatkowe.Formatuj_Grid(DataGrid_Pozycje, _pom_table_pozycje);
                                 DataGrid_Pozycje.DataSource = _pom_table_pozycje;
 
-                                Form_Pozycja pozycja = new Form_Pozycja();
+                                using Form_Pozycja pozycja = new Form_Pozycja();
                                 ComboBox jm_combo = pozycja.ComboBox_JM;
                                 Module_Glowny.Przepisz_Listy(Module_Glowny.Jednostki_Miary, ref jm_combo);
                                 pozycja.ComboBox_JM = jm_combo;
@@ -1017,12 +1017,16 @@ namespace JK_Optima_Mobile
                                 pozycja.ComboBox_JM.Text = towar.Rows[0]["Twr_JM"].ToString();
                                 if (pozycja.ShowDialog() == DialogResult.OK)
                                 {
-                                    wiersz["Ilość "] = Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(pozycja.TextBox_Ilosc.Text.Replace(",", "."));
+                                    wiersz["Ilość "] = Microsoft.VisualBasic.Conversion.Val(pozycja.TextBox_Ilosc.Text.Replace(",", "."));
                                     wiersz["jm  "] = pozycja.ComboBox_JM.Text;
                                     wiersz["Wartość"] = Convert.ToDouble(wiersz["Cena   "]) * Convert.ToDouble(wiersz["Ilość "]);
-                                    towar.AcceptChanges();
+                                    _pom_table_pozycje.AcceptChanges();
                                     Module_Dodatkowe.Formatuj_Grid(DataGrid_Pozycje, _pom_table_pozycje);
                                     DataGrid_Pozycje.DataSource = _pom_table_pozycje;
+                                    Przelicz_Sumy();
+                                }
+                                else
+                                {
                                     Przelicz_Sumy();
                                 }
                             }
@@ -1042,7 +1046,7 @@ namespace JK_Optima_Mobile
                 case 1:
                     try
                     {
-                        Form_Pozycja pozycja = new Form_Pozycja();
+                        using Form_Pozycja pozycja = new Form_Pozycja();
                         ComboBox jm_combo = pozycja.ComboBox_JM;
                         Module_Glowny.Przepisz_Listy(Module_Glowny.Jednostki_Miary, ref jm_combo);
                         pozycja.ComboBox_JM = jm_combo;
@@ -1056,7 +1060,7 @@ namespace JK_Optima_Mobile
                         {
                             DataTable tabela = (DataTable)DataGrid_Pozycje.DataSource;
                             DataRow pozycja_wiersz = tabela.Rows[DataGrid_Pozycje.CurrentRowIndex];
-                            pozycja_wiersz["Ilość "] = Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(pozycja.TextBox_Ilosc.Text.Replace(",", "."));
+                            pozycja_wiersz["Ilość "] = Microsoft.VisualBasic.Conversion.Val(pozycja.TextBox_Ilosc.Text.Replace(",", "."));
                             pozycja_wiersz["jm  "] = pozycja.ComboBox_JM.Text;
                             pozycja_wiersz["Wartość"] = Convert.ToDouble(pozycja_wiersz["Cena   "]) * Convert.ToDouble(pozycja_wiersz["Ilość "]);
                             tabela.AcceptChanges();
@@ -1078,7 +1082,7 @@ namespace JK_Optima_Mobile
             switch (TabControl1.SelectedIndex)
             {
                 case 1:
-                    if (Module_Dodatkowe.Komunikat("Czy skasować pozycję?\r\n\r\nKod : " + DataGrid_Pozycje[DataGrid_Pozycje.CurrentRowIndex, 0] + "\r\n" + "\r\n" + "Ilość : " + DataGrid_Pozycje[DataGrid_Pozycje.CurrentRowIndex, 1], MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Uwaga!") == MsgBoxResult.Yes)
+                    if (DataGrid_Pozycje.CurrentRowIndex >= 0 && Module_Dodatkowe.Komunikat("Czy skasować pozycję?\r\n\r\nKod : " + DataGrid_Pozycje[DataGrid_Pozycje.CurrentRowIndex, 0] + "\r\n" + "\r\n" + "Ilość : " + DataGrid_Pozycje[DataGrid_Pozycje.CurrentRowIndex, 1], MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Uwaga!") == MsgBoxResult.Yes)
                     {
                         _pom_table_pozycje.Rows[DataGrid_Pozycje.CurrentRowIndex].Delete();
                         _pom_table_pozycje.AcceptChanges();
@@ -1087,7 +1091,7 @@ namespace JK_Optima_Mobile
                     }
                     break;
                 case 3:
-                    if (Module_Dodatkowe.Komunikat("Czy skasować atrybut?\r\n\r\nAtrybut : " + DataGrid_Atrybuty[DataGrid_Atrybuty.CurrentRowIndex, 0] + "\r\n" + "\r\n" + "Wartość : " + DataGrid_Atrybuty[DataGrid_Atrybuty.CurrentRowIndex, 1], MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Uwaga!") == MsgBoxResult.Yes)
+                    if (DataGrid_Atrybuty.CurrentRowIndex >= 0 && Module_Dodatkowe.Komunikat("Czy skasować atrybut?\r\n\r\nAtrybut : " + DataGrid_Atrybuty[DataGrid_Atrybuty.CurrentRowIndex, 0] + "\r\n" + "\r\n" + "Wartość : " + DataGrid_Atrybuty[DataGrid_Atrybuty.CurrentRowIndex, 1], MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Uwaga!") == MsgBoxResult.Yes)
                     {
                         _pom_table_atrybuty.Rows[DataGrid_Atrybuty.CurrentRowIndex].Delete();
                         _pom_table_atrybuty.AcceptChanges();
@@ -1106,7 +1110,6 @@ namespace JK_Optima_Mobile
         private void Form_Dokument_Magazynowy_Closing(object sender, CancelEventArgs e)
         {
             Shown_Dokument_Magazynowy = false;
-            Close();
         }
 
         private void PictureBox_Zapisz_Click(object sender, EventArgs e)

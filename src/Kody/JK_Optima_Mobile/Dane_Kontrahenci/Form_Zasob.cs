@@ -42,7 +42,6 @@ namespace JK_Optima_Mobile
 		private void Form_Zasob_Closing(System.Object sender, System.ComponentModel.CancelEventArgs e)
 		{
 			Shown_Zasob = false;
-			Close();
 		}
 		
 		void Wypelnij_Dokumenty()
@@ -115,7 +114,7 @@ namespace JK_Optima_Mobile
                     tw2 = tw2 + "IF @TwZ_IloscZdjetaNull IS NULL   \r\n";
                     tw2 = tw2 + " SELECT  Ilosc= RTRIM(CONVERT(decimal(10, 0), CONVERT(varbinary(20), SUM(fnTwrDost_1.Ilosc)))) + ' ' + MAX(CDN.Towary.Twr_JM) FROM CDN.fnTwrDost(@Twr_ID) AS fnTwrDost_1 INNER JOIN CDN.Towary ON fnTwrDost_1.Twz_TwrId = CDN.Towary.Twr_TwrId WHERE (fnTwrDost_1.Nr_Dok <> '')\r\n";
                     tw2 = tw2 + "ELSE   \r\n";
-                    tw2 = tw2 + " SELECT Ilosc=RTRIM(CONVERT(decimal(10, 0), CONVERT(varbinary(20), SUM(CDN.TwrZasoby.TwZ_Ilosc + CDN.TwrZasoby.TwZ_Quan)))) + ' ' +  CDN.Towary.Twr_JM FROM CDN.TwrZasoby INNER JOIN CDN.Magazyny ON CDN.Magazyny.Mag_MagId = CDN.TwrZasoby.TwZ_MagId INNER JOIN CDN.Towary ON CDN.TwrZasoby.TwZ_TwrId = CDN.Towary.Twr_TwrId WHERE (CDN.TwrZasoby.TwZ_TwrId = @Twr_ID) GROUP BY CDN.TwrZasoby.TwZ_MagId, CDN.Towary.Twr_JM \r\n";
+                    tw2 = tw2 + " SELECT Ilosc=RTRIM(CONVERT(decimal(10, 0), CONVERT(varbinary(20), SUM(CDN.TwrZasoby.TwZ_Ilosc + CDN.TwrZasoby.TwZ_Quan)))) + ' ' +  CDN.Towary.Twr_JM FROM CDN.TwrZasoby INNER JOIN CDN.Magazyny ON CDN.Magazyny.Mag_MagId = CDN.TwrZasoby.TwZ_MagId INNER JOIN CDN.Towary ON CDN.TwrZasoby.TwZ_TwrId = CDN.Towary.Twr_TwrId WHERE (CDN.TwrZasoby.TwZ_TwrId = @Twr_ID) GROUP BY CDN.Towary.Twr_JM \r\n";
                     DataTable Tabela2 = Module_Tabele.Tabela_WykonajPolecenie2(tw1 + tw2, false);
 					
 					Label_Dostepne.Text = "Dostępne";
