@@ -9,13 +9,10 @@ namespace JK_Optima_Mobile.Tests
 {
 	public class DokumentyTesty
 	{
-		private static int Wiersz(DataGrid g, string kod) =>
-			Gui.Tabela(g).Rows.Cast<DataRow>().Select((r, i) => (r, i)).First(x => x.r[0].ToString() == kod).i;
-
 		// Plus on a warehouse document: the product picked from Zasoby, its quantity in Form_Pozycja.
 		private static void Dodaj_Towar(Gui g, Form_Dokument_Magazynowy d, string kod, string ilosc)
 		{
-			g.Po<Form_Lista>(l => { l.DataGrid1.CurrentRowIndex = Wiersz(l.DataGrid1, kod); Gui.Kliknij(l.PictureBox_OK); })
+			g.Po<Form_Lista>(l => { l.DataGrid1.CurrentRowIndex = Gui.Wiersz(l.DataGrid1, kod); Gui.Kliknij(l.PictureBox_OK); })
 			 .Po<Form_Pozycja>(p => { p.TextBox_Ilosc.Text = ilosc; Gui.Kliknij(p.PictureBox_OK); });
 			Gui.Kliknij(d.PictureBox_Plus);
 		}
@@ -61,13 +58,44 @@ namespace JK_Optima_Mobile.Tests
 		}
 
 		[Fact]
+		public void Nowe_PZ_z_towarem_bez_ceny_zapisuje_pozycje_z_cena_zero()
+		{
+			Gui g = null;
+			object[] wiersz = null, zapisana = null;
+			Gui.Uruchom(x => (g = x)
+				.Po<Form_Lista>(l =>
+				{
+					g.Po<Form_Dokument_Magazynowy>(d =>
+					{
+						d.TabControl1.SelectedIndex = 1;
+						Dodaj_Towar(g, d, "T3", "2");
+						wiersz = new[] { Gui.Tabela(d.DataGrid_Pozycje).Rows[0]["Wartość"], d.TextBox_razem_Netto.Text };
+						Gui.Kliknij(d.PictureBox_Zapisz);
+					});
+					Gui.Kliknij(l.PictureBox_Dodaj);
+					zapisana = Module_Tabele.Tabela_Select("TrE_TwrKod, TrE_IloscJM", "CDN.TraElem INNER JOIN CDN.TraNag ON TrE_TrNId = TrN_TrNID", "TrN_NumerPelny = '" + l.DataGrid1[0, 1] + "'", "", false).Rows[0].ItemArray;
+					Gui.Kliknij(l.PictureBox_Zamknij);
+				}),
+				() => Gui.Kliknij(Gui.Menu().PB_PZ));
+			Assert.Equal(new object[] { 0m, "0" }, wiersz);
+			Assert.Equal(new object[] { "T3", 2.0000m }, zapisana);
+			Assert.Empty(g.Komunikaty);
+		}
+
+		[Fact]
 		public void Skanowanie_do_najnowszego_ZD_dodaje_pozycje_a_bez_ZD_w_buforze_jest_komunikat()
 		{
 			Gui g = null;
 			Gui.Uruchom(x => (g = x)
 				.Po<Form_Lista>(l =>
 				{
-					g.Po<Form_DodajPozycja>(p => { p.TextBox1.Text = "3"; Gui.Kliknij(p.PictureBox_OK); });
+					g.Po<Form_DodajPozycja>(p =>
+					{
+						p.TextBox1.Text = "";
+						Gui.Kliknij(p.PictureBox_OK);
+						p.TextBox1.Text = "1,5";
+						Gui.Kliknij(p.PictureBox_OK);
+					});
 					l.TextBox_Szukaj.Text = "222";
 					Gui.Enter(l.TextBox_Szukaj);
 					Assert.Equal(new object[] { "Kod", "T2" }, Gui.Tabela(l.DataGrid1).Rows[0].ItemArray);
@@ -76,13 +104,14 @@ namespace JK_Optima_Mobile.Tests
 				() =>
 				{
 					var m = Gui.Menu();
+					System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pl-PL");
 					Gui.Kliknij(m.PB_ZD_Wprowadz);
 					var poz = Module_Tabele.Tabela_Select("TrE_Lp, TrE_TwrKod, TrE_IloscJM, TrE_CenaT", "CDN.TraElem", "TrE_TrNId = 1", "TrE_Lp", false).Rows;
-					Assert.Equal(new object[] { 2, "T2", 3.0000m, 1.50m }, poz[1].ItemArray);
+					Assert.Equal(new object[] { 3, "T2", 1.5000m, 1.50m }, poz[2].ItemArray);
 					Module_Tabele.Tabela_WykonajPolecenie("UPDATE CDN.TraNag SET TrN_Bufor = 0 WHERE TrN_TrNID = 1", false);
 					Gui.Kliknij(m.PB_ZD_Wprowadz);
 				});
-			Assert.Equal(new[] { "Brak dokumentu ZD w buforze!" }, g.Komunikaty);
+			Assert.Equal(new[] { "Ilość towaru musi być większa od zera!", "Brak dokumentu ZD w buforze!" }, g.Komunikaty);
 		}
 
 		[Fact]
@@ -119,14 +148,17 @@ namespace JK_Optima_Mobile.Tests
 		}
 
 		[Fact]
-		public void Nowy_towar_z_Cennika_z_cena_12_5_jest_w_cenniku()
+		public void Nowy_towar_z_Cennika_z_cena_12_5_jest_w_cenniku_a_bez_kodu_nie()
 		{
 			object[] wiersz = null;
-			Gui.Uruchom(g => g
+			Gui g0 = null;
+			Gui.Uruchom(g => (g0 = g)
 				.Po<Form_Lista>(l =>
 				{
 					g.Po<Form_Towar>(t =>
 					{
+						t.TextBox_Nazwa.Text = "Nowy towar";
+						Gui.Kliknij(t.PictureBox_Zapisz);
 						t.TextBox_Kod.Text = "NOWY";
 						t.TextBox_Nazwa.Text = "Nowy towar";
 						t.TextBox_EAN.Text = "999";
@@ -142,13 +174,15 @@ namespace JK_Optima_Mobile.Tests
 				}),
 				() => Gui.Kliknij(Gui.Menu().PB_Cennik));
 			Assert.Equal(new object[] { "NOWY", "Nowy towar", "999", "G1", 12.50m }, wiersz);
+			Assert.Equal(new[] { "Błąd KOD!\r\nPopraw kod towaru!" }, g0.Komunikaty);
 		}
 
 		[Fact]
 		public void Karta_zasobu_pokazuje_dostawy_i_dokumenty_RO_z_suma()
 		{
 			object[] dostawa = null, ro = null;
-			string dostepne = null, sumaRo = null;
+			string dostepne = null, sumaRo = null, dostepneT2 = null;
+			int zamkniecia = 0;
 			Gui.Uruchom(g => g
 				.Po<Form_Lista>(l =>
 				{
@@ -160,9 +194,13 @@ namespace JK_Optima_Mobile.Tests
 						z.RadioButton_RO.Checked = true;
 						ro = Gui.Tabela(z.DataGrid_Dokumenty).Rows[0].ItemArray;
 						sumaRo = z.TextBox_Dostepne.Text;
+						z.Closing += (s, e) => zamkniecia++;
 						Gui.Kliknij(z.PictureBox_Zamknij);
 					});
-					l.DataGrid1.CurrentRowIndex = Wiersz(l.DataGrid1, "T1");
+					l.DataGrid1.CurrentRowIndex = Gui.Wiersz(l.DataGrid1, "T1");
+					Gui.Kliknij(l.PictureBox_Lupa);
+					g.Po<Form_Zasob>(z => { dostepneT2 = z.TextBox_Dostepne.Text; Gui.Kliknij(z.PictureBox_Zamknij); });
+					l.DataGrid1.CurrentRowIndex = Gui.Wiersz(l.DataGrid1, "T2");
 					Gui.Kliknij(l.PictureBox_Lupa);
 					Gui.Kliknij(l.PictureBox_Zamknij);
 				}),
@@ -171,6 +209,8 @@ namespace JK_Optima_Mobile.Tests
 			Assert.Equal("10 szt", dostepne);
 			Assert.Equal(new object[] { "RO/1/2026", 2.0000m, 10.00m, "M1" }, ro);
 			Assert.Equal("2 szt", sumaRo);
+			Assert.Equal("7 szt", dostepneT2);
+			Assert.Equal(1, zamkniecia);
 		}
 	}
 }

@@ -85,10 +85,10 @@ namespace JK_Optima_Mobile.Tests
 			}));
 		}
 
-		// A form that loads itself on activation (its public Shown_… flag) is ready once that flag is set.
+		// A form that loads itself on activation (its Shown_… flag) is ready once that flag is set.
 		private static bool Gotowa(Form f)
 		{
-			var flaga = f.GetType().GetFields().FirstOrDefault(x => x.Name.StartsWith("Shown_") && x.FieldType == typeof(bool));
+			var flaga = f.GetType().GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).FirstOrDefault(x => x.Name.StartsWith("Shown_") && x.FieldType == typeof(bool));
 			return flaga == null || (bool)flaga.GetValue(f);
 		}
 
@@ -103,6 +103,9 @@ namespace JK_Optima_Mobile.Tests
 		}
 
 		public static System.Data.DataTable Tabela(DataGrid g) => (System.Data.DataTable)g.DataSource;
+
+		public static int Wiersz(DataGrid g, string kod) =>
+			Tabela(g).Rows.Cast<System.Data.DataRow>().Select((r, i) => (r, i)).First(x => x.r[0].ToString() == kod).i;
 
 		private static void ZamknijWszystko()
 		{

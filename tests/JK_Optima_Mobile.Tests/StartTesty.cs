@@ -7,10 +7,14 @@ namespace JK_Optima_Mobile.Tests
 {
 	public class StartTesty
 	{
-		[Fact]
-		public void Start_bez_serwera_konczy_sie_bledem_polaczenia_bez_menu()
+		// No server, and a password with a semicolon that breaks the connection string (not a database error): one message, no menu.
+		[Theory]
+		[InlineData("127.0.0.1,1", "sa")]
+		[InlineData("127.0.0.1,1433", "sa;x")]
+		public void Start_bez_polaczenia_konczy_sie_komunikatem_bez_menu(string serwer, string haslo)
 		{
-			Baza.Ustawienia("127.0.0.1,1", "CDN_Firma_Test", "CDN_KNF_Test");
+			string plik = Baza.Ustawienia(serwer, "CDN_Firma_Test", "CDN_KNF_Test");
+			System.IO.File.WriteAllText(plik, System.IO.File.ReadAllText(plik).Replace("<Serwer_Haslo>sa<", "<Serwer_Haslo>" + haslo + "<"));
 			Gui g = null;
 			object menu = "?";
 			Gui.Uruchom(x => g = x, () =>

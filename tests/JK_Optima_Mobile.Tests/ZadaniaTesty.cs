@@ -120,22 +120,38 @@ namespace JK_Optima_Mobile.Tests
 		}
 
 		[Fact]
-		public void Karta_towaru_z_cennika()
+		public void Karta_towaru_z_cennika_zmiana_ceny_i_kodu()
 		{
 			string[] pola = null;
-			object[] ceny = null;
+			object[] ceny = null, zapisany = null;
+			string plus = null;
 			Lista(m => m.PB_Cennik, (g, l) =>
 			{
 				g.Po<Form_Towar>(t =>
 				{
 					pola = new[] { t.TextBox_Kod.Text, t.TextBox_Nazwa.Text, t.TextBox_EAN.Text, t.ComboBox_VAT.Text, t.ComboBox_JM.Text };
 					ceny = Kolumna(t.DataGrid_Ceny, 1);
-					t.Close();
+					System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pl-PL");
+					g.Po<Form_Cena_Waluta>(c =>
+					{
+						c.TextBox1.Text = "";
+						Gui.Kliknij(c.PictureBox_UP);
+						plus = c.TextBox1.Text;
+						c.TextBox1.Text = "12,5";
+						Gui.Kliknij(c.PictureBox_Zapisz);
+					});
+					Gui.Kliknij(t.PictureBox_Lupa);
+					t.TextBox_Kod.Text = "T9";
+					Gui.Kliknij(t.PictureBox_Zapisz);
 				});
 				Gui.Kliknij(l.PictureBox_Lupa);
+				zapisany = new[] { Convert.ToInt32(Baza.Wartosc("SELECT COUNT(*) FROM CDN.Towary")), Baza.Wartosc("SELECT Twr_Kod FROM CDN.Towary WHERE Twr_TwrId = 1"),
+					Baza.Wartosc("SELECT TwC_Wartosc FROM CDN.TwrCeny WHERE TwC_TwrId = 1 AND TwC_TwCNumer = 5") };
 			});
 			Assert.Equal(new[] { "T1", "Towar pierwszy", "111", "Stawka 23%", "szt" }, pola);
 			Assert.Equal(new object[] { 10.00m, 8.00m }, ceny);
+			Assert.Equal("1", plus);
+			Assert.Equal(new object[] { 3, "T9", 12.50m }, zapisany);
 		}
 
 		[Fact]
@@ -158,11 +174,32 @@ namespace JK_Optima_Mobile.Tests
 		}
 
 		[Fact]
+		public void ZD_w_buforze_usuwa_po_kolei_pozycje_i_atrybut()
+		{
+			int[] zostalo = null;
+			Lista(m => m.PB_ZD, (g, l) =>
+			{
+				g.Po<Form_Dokument_Handlowy>(d =>
+				{
+					g.OdpowiedzNaKomunikat = DialogResult.Yes;
+					d.TabControl1.SelectedIndex = 2;
+					for (int i = 0; i < 3; i++) Gui.Kliknij(d.PictureBox_Kosz);
+					d.TabControl1.SelectedIndex = 4;
+					for (int i = 0; i < 2; i++) Gui.Kliknij(d.PictureBox_Kosz);
+					zostalo = new[] { Gui.Tabela(d.DataGrid_Pozycje).Rows.Count, Gui.Tabela(d.DataGrid_Atrybuty).Rows.Count, g.Komunikaty.Count };
+					Gui.Kliknij(d.PictureBox_Zamknij);
+				});
+				Gui.Kliknij(l.PictureBox_Lupa);
+			});
+			Assert.Equal(new[] { 0, 0, 3 }, zostalo);
+		}
+
+		[Fact]
 		public void WZ_otwiera_sie_filtruje_pozycje_i_usuwa_atrybut()
 		{
 			string[] wynik = null;
 			DataTable filtr = null;
-			int atrybuty = -1;
+			int atrybuty = -1, pozycje = -1;
 			Gui g0 = null;
 			Lista(m => m.PB_WZ, (g, l) =>
 			{
@@ -172,10 +209,13 @@ namespace JK_Optima_Mobile.Tests
 					wynik = new[] { l.DataGrid1[0, 1].ToString(), Gui.Tabela(d.DataGrid_Pozycje).Rows.Count.ToString(), d.TextBox_razem_Netto.Text, d.TextBox_razem_Brutto.Text };
 					d.TextBox_Wprowadz_Kod.Text = "T2";
 					Gui.Kliknij(d.PictureBox_Lejek);
-					filtr = Gui.Tabela(d.DataGrid_Pozycje);
-					d.TabControl1.SelectedIndex = 3;
+					filtr = Gui.Tabela(d.DataGrid_Pozycje).Copy();
 					g.OdpowiedzNaKomunikat = DialogResult.Yes;
-					Gui.Kliknij(d.PictureBox_Kosz);
+					d.TabControl1.SelectedIndex = 1;
+					for (int i = 0; i < 2; i++) Gui.Kliknij(d.PictureBox_Kosz);
+					pozycje = Gui.Tabela(d.DataGrid_Pozycje).Rows.Count;
+					d.TabControl1.SelectedIndex = 3;
+					for (int i = 0; i < 2; i++) Gui.Kliknij(d.PictureBox_Kosz);
 					atrybuty = Gui.Tabela(d.DataGrid_Atrybuty).Rows.Count;
 					Gui.Kliknij(d.PictureBox_Zamknij);
 				});
@@ -184,30 +224,58 @@ namespace JK_Optima_Mobile.Tests
 			Assert.Equal(new[] { "WZ/1/2026", "2", "27.5", "32.7" }, wynik);
 			Assert.Equal(new object[] { "T2", "Towar drugi" }, new[] { filtr.Rows[0]["Kod       "], filtr.Rows[0]["Nazwa         "] });
 			Assert.Equal(1, filtr.Rows.Count);
-			Assert.Equal(0, atrybuty);
+			Assert.Equal(new[] { 0, 0, 2 }, new[] { pozycje, atrybuty, g0.Komunikaty.Count });
 		}
+
+		// Plus on a sub-sheet: the product picked from Zasoby, then its quantity in Form_Pozycja.
+		private static void Dodaj_Towar(Gui g, Form_Dokument_AIP a, string kod, Action<Form_Pozycja> ilosc)
+		{
+			g.Po<Form_Lista>(w => { w.DataGrid1.CurrentRowIndex = Gui.Wiersz(w.DataGrid1, kod); Gui.Kliknij(w.PictureBox_OK); }).Po<Form_Pozycja>(ilosc);
+			Gui.Kliknij(a.PictureBox_Plus);
+		}
+
+		private static object[] Arkusz2() =>
+			Module_Tabele.Tabela_Select("PAE_TwrKod, PAE_Ilosc", "CDN.PodArkuszInwenElem INNER JOIN CDN.PodArkuszInwenNag ON PAE_PAIId = PAI_PAIId", "PAI_NumerNr = 2", "PAE_Lp", false).Rows.Cast<DataRow>().SelectMany(r => r.ItemArray).ToArray();
 
 		[Fact]
 		public void Arkusz_AI_dodaje_arkusz_pomocniczy_i_zapisuje_policzone_ilosci_bez_dublowania()
 		{
 			object[] poPierwszym = null, poDrugim = null;
+			object idArkusza = null;
+			string plus = null;
+			Gui g0 = null;
 			Lista(m => m.PB_AI, (g, l) =>
 			{
+				g0 = g;
+				Szukaj(l, "XYZ");
+				Gui.Kliknij(l.PictureBox_Dodaj);
+				Szukaj(l, "");
 				Gui.Kliknij(l.PictureBox_Dodaj);
 				l.DataGrid1.CurrentRowIndex = 0;
 				Assert.Equal("2", l.DataGrid1[0, 2].ToString());
 				g.Po<Form_Dokument_AIP>(a =>
 				{
-					g.Po<Form_Lista>(w => { w.DataGrid1.CurrentRowIndex = 0; Gui.Kliknij(w.PictureBox_OK); })
-					 .Po<Form_Pozycja>(p => { p.TextBox_Ilosc.Text = "5"; Gui.Kliknij(p.PictureBox_OK); });
-					Gui.Kliknij(a.PictureBox_Plus);
+					// T3 is not on the AI document: it is reported, and T1 after it is still saved.
+					Dodaj_Towar(g, a, "T3", p => { p.TextBox_Ilosc.Text = "1"; Gui.Kliknij(p.PictureBox_OK); });
+					Dodaj_Towar(g, a, "T1", p =>
+					{
+						p.TextBox_Ilosc.Text = ",";
+						Gui.Kliknij(p.PictureBox_UP);
+						plus = p.TextBox_Ilosc.Text;
+						p.TextBox_Ilosc.Text = ".";
+						Gui.Kliknij(p.PictureBox_OK);
+						p.TextBox_Ilosc.Text = "5";
+						Gui.Kliknij(p.PictureBox_OK);
+					});
 					Gui.Kliknij(a.PictureBox_Zapisz);
 				});
 				Gui.Kliknij(l.PictureBox_Lupa);
-				poPierwszym = Module_Tabele.Tabela_Select("PAE_TwrKod, PAE_Ilosc", "CDN.PodArkuszInwenElem INNER JOIN CDN.PodArkuszInwenNag ON PAE_PAIId = PAI_PAIId", "PAI_NumerNr = 2", "", false).Rows.Cast<DataRow>().SelectMany(r => r.ItemArray).ToArray();
+				poPierwszym = Arkusz2();
 				l.DataGrid1.CurrentRowIndex = 0;
 				g.Po<Form_Dokument_AIP>(a =>
 				{
+					// T2 added and not yet saved stays through the filter on T1.
+					Dodaj_Towar(g, a, "T2", p => { p.TextBox_Ilosc.Text = "3"; Gui.Kliknij(p.PictureBox_OK); });
 					a.TextBox_Wprowadz_Kod.Text = "T1";
 					Gui.Kliknij(a.PictureBox_Lejek);
 					g.Po<Form_Pozycja>(p => { p.TextBox_Ilosc.Text = "6"; Gui.Kliknij(p.PictureBox_OK); });
@@ -215,10 +283,15 @@ namespace JK_Optima_Mobile.Tests
 					Gui.Kliknij(a.PictureBox_Zapisz);
 				});
 				Gui.Kliknij(l.PictureBox_Lupa);
-				poDrugim = Module_Tabele.Tabela_Select("PAE_TwrKod, PAE_Ilosc", "CDN.PodArkuszInwenElem INNER JOIN CDN.PodArkuszInwenNag ON PAE_PAIId = PAI_PAIId", "PAI_NumerNr = 2", "", false).Rows.Cast<DataRow>().SelectMany(r => r.ItemArray).ToArray();
+				poDrugim = Arkusz2();
+				idArkusza = Module_GenerujDok.Dodaj_Dokument_AIP(6);
 			});
 			Assert.Equal(new object[] { "T1", 5.0000m }, poPierwszym);
-			Assert.Equal(new object[] { "T1", 6.0000m }, poDrugim);
+			Assert.Equal(new object[] { "T1", 6.0000m, "T2", 3.0000m }, poDrugim);
+			Assert.Equal("1", plus);
+			Assert.Equal(6, Convert.ToInt32(idArkusza));
+			Assert.Equal(new[] { "Najpierw zaznacz pozycję!", "Ilość musi być większa od 0 (zera)!", "Towaru T3 nie ma na dokumencie!" }, g0.Komunikaty);
 		}
+
 	}
 }

@@ -575,7 +575,7 @@ namespace JK_Optima_Mobile
 			else if ((Strings.InStr("AI", Strings.Mid(Conversions.ToString(Tag), Strings.Len(Conversions.ToString(Tag)) - 1), Microsoft.VisualBasic.CompareMethod.Binary)) != 0)
 			{
 				// *-*-*-* Ustawianie Seri jako nową Transakcję typu AI -
-				if (DataGrid1.CurrentRowIndex < 0)
+				if (DataGrid1.CurrentRowIndex < 0 || ((DataTable)DataGrid1.DataSource).Rows.Count == 0)
 				{
 					Interaction.MsgBox("Najpierw zaznacz pozycję!", MsgBoxStyle.DefaultButton1, null);
 					return;
@@ -775,7 +775,7 @@ namespace JK_Optima_Mobile
 			// Ok ....
 			if (DataGrid1.CurrentRowIndex >= 0)
 			{
-				string[] Tagi = { Conversions.ToString(DataGrid1[DataGrid1.CurrentRowIndex, 0]), Conversions.ToString(DataGrid1[DataGrid1.CurrentRowIndex, 1]), Conversions.ToString(DataGrid1[DataGrid1.CurrentRowIndex, 2]), Conversions.ToString(DataGrid1[DataGrid1.CurrentRowIndex, 3]), Conversions.ToString(DataGrid1[DataGrid1.CurrentRowIndex, 4]) };
+				string[] Tagi = { Convert.ToString(DataGrid1[DataGrid1.CurrentRowIndex, 0]), Convert.ToString(DataGrid1[DataGrid1.CurrentRowIndex, 1]), Convert.ToString(DataGrid1[DataGrid1.CurrentRowIndex, 2]), Convert.ToString(DataGrid1[DataGrid1.CurrentRowIndex, 3]), Convert.ToString(DataGrid1[DataGrid1.CurrentRowIndex, 4]) };
 				Tag = Tagi;
 				Shown_Lista = false;
 				DialogResult = DialogResult.OK;
