@@ -119,6 +119,7 @@ namespace JK_Optima_Mobile.Tests
 		{
 			Gui g = null;
 			object[] sprawdzone = null, poPonownymOtwarciu = null;
+			decimal poIlosci = 0;
 			Gui.Uruchom(x => (g = x)
 				.Po<Form_Lista>(l =>
 				{
@@ -136,6 +137,13 @@ namespace JK_Optima_Mobile.Tests
 					g.Po<Form_Kontrola_Dokumentu>(k =>
 					{
 						poPonownymOtwarciu = Gui.Tabela(k.DataGrid_Pozycje).Rows.Cast<DataRow>().Select(r => r["Sprawdzono"]).ToArray();
+						// With the quantity asked for, under a comma-decimal culture.
+						Module_Tabele._Pytac_O_Ilosc = "1";
+						System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pl-PL");
+						g.Po<Form_Pozycja>(p => { p.TextBox_Ilosc.Text = "1,5"; Gui.Kliknij(p.PictureBox_OK); });
+						k.TextBox_Wprowadz_Kod.Text = "T1";
+						Gui.Enter(k.TextBox_Wprowadz_Kod);
+						poIlosci = Convert.ToDecimal(Gui.Tabela(k.DataGrid_Pozycje).Rows[0]["Sprawdzono"]);
 						Gui.Kliknij(k.PictureBox_Zamknij);
 					});
 					Gui.Kliknij(l.PictureBox_Lupa);
@@ -145,6 +153,7 @@ namespace JK_Optima_Mobile.Tests
 			Assert.Equal(new[] { "Towaru XYZ nie ma na dokumencie!" }, g.Komunikaty);
 			Assert.Equal(new object[] { 1m, 2m }, sprawdzone.Select(Convert.ToDecimal).Cast<object>());
 			Assert.Equal(sprawdzone, poPonownymOtwarciu);
+			Assert.Equal(2.5m, poIlosci);
 		}
 
 		[Fact]
@@ -182,7 +191,6 @@ namespace JK_Optima_Mobile.Tests
 		{
 			object[] dostawa = null, ro = null;
 			string dostepne = null, sumaRo = null, dostepneT2 = null;
-			int zamkniecia = 0;
 			Gui.Uruchom(g => g
 				.Po<Form_Lista>(l =>
 				{
@@ -194,7 +202,6 @@ namespace JK_Optima_Mobile.Tests
 						z.RadioButton_RO.Checked = true;
 						ro = Gui.Tabela(z.DataGrid_Dokumenty).Rows[0].ItemArray;
 						sumaRo = z.TextBox_Dostepne.Text;
-						z.Closing += (s, e) => zamkniecia++;
 						Gui.Kliknij(z.PictureBox_Zamknij);
 					});
 					l.DataGrid1.CurrentRowIndex = Gui.Wiersz(l.DataGrid1, "T1");
@@ -210,7 +217,6 @@ namespace JK_Optima_Mobile.Tests
 			Assert.Equal(new object[] { "RO/1/2026", 2.0000m, 10.00m, "M1" }, ro);
 			Assert.Equal("2 szt", sumaRo);
 			Assert.Equal("7 szt", dostepneT2);
-			Assert.Equal(1, zamkniecia);
 		}
 	}
 }

@@ -66,8 +66,8 @@ namespace JK_Optima_Mobile.Tests
 			}
 			if (blad != null || DateTime.Now > koniec)
 			{
+				// Closed on every tick: a step that goes on after a failure may open another dialog.
 				blad = blad ?? new TimeoutException("steps left: " + string.Join(", ", kroki.Select(k => k.Typ.Name)) + "; messages: " + string.Join(" | ", Komunikaty));
-				t.Stop();
 				ZamknijWszystko();
 				return;
 			}
