@@ -615,7 +615,7 @@ namespace JK_Optima_Mobile
 
 		private void PictureBox_Kosz_Click(object sender, EventArgs e)
 		{
-			if (DataGrid_Pozycje.CurrentRowIndex >= 0 && DataGrid_Pozycje.CurrentRowIndex < _pom_table_pozycje.DefaultView.Count && Module_Dodatkowe.Komunikat(Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("Czy skasować pozycję?\r\n\r\nKod : ", DataGrid_Pozycje[DataGrid_Pozycje.CurrentRowIndex, 0]), "\r\n"), "\r\n"), "Ilość : "), DataGrid_Pozycje[DataGrid_Pozycje.CurrentRowIndex, 2])), MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Uwaga!") == MsgBoxResult.Yes)
+			if (Module_Dodatkowe.Jest_Wiersz(DataGrid_Pozycje, _pom_table_pozycje) && Module_Dodatkowe.Komunikat(Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("Czy skasować pozycję?\r\n\r\nKod : ", DataGrid_Pozycje[DataGrid_Pozycje.CurrentRowIndex, 0]), "\r\n"), "\r\n"), "Ilość : "), DataGrid_Pozycje[DataGrid_Pozycje.CurrentRowIndex, 2])), MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Uwaga!") == MsgBoxResult.Yes)
 			{
 				_pom_table_pozycje.DefaultView[DataGrid_Pozycje.CurrentRowIndex].Row.Delete();
 				_pom_table_pozycje.AcceptChanges();

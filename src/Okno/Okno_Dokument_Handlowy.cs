@@ -2323,7 +2323,7 @@ namespace JK_Optima_Mobile {
       switch (TabControl1.SelectedIndex) {
         case 2:
           {
-            if (DataGrid_Pozycje.CurrentRowIndex >= 0 && DataGrid_Pozycje.CurrentRowIndex < _pom_table_pozycje.DefaultView.Count && Module_Dodatkowe.Komunikat(Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("Czy skasować pozycję?\r\n\r\nKod : ", DataGrid_Pozycje[DataGrid_Pozycje.CurrentRowIndex, 0]), "\r\n"), "\r\n"), "Ilość : "), DataGrid_Pozycje[DataGrid_Pozycje.CurrentRowIndex, 1])), MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Uwaga!") == MsgBoxResult.Yes) {
+            if (Module_Dodatkowe.Jest_Wiersz(DataGrid_Pozycje, _pom_table_pozycje) && Module_Dodatkowe.Komunikat(Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("Czy skasować pozycję?\r\n\r\nKod : ", DataGrid_Pozycje[DataGrid_Pozycje.CurrentRowIndex, 0]), "\r\n"), "\r\n"), "Ilość : "), DataGrid_Pozycje[DataGrid_Pozycje.CurrentRowIndex, 1])), MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Uwaga!") == MsgBoxResult.Yes) {
               _pom_table_pozycje.Rows[DataGrid_Pozycje.CurrentRowIndex].Delete();
               _pom_table_pozycje.AcceptChanges();
               DataGrid_Pozycje.DataSource = _pom_table_pozycje;
@@ -2334,7 +2334,7 @@ namespace JK_Optima_Mobile {
 
         case 4:
           {
-            if (DataGrid_Atrybuty.CurrentRowIndex >= 0 && DataGrid_Atrybuty.CurrentRowIndex < _pom_table_atrybuty.DefaultView.Count && Module_Dodatkowe.Komunikat(Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("Czy skasować atrybut?\r\n\r\nAtrybut : ", DataGrid_Atrybuty[DataGrid_Atrybuty.CurrentRowIndex, 0]), "\r\n"), "\r\n"), "Wartość : "), DataGrid_Atrybuty[DataGrid_Atrybuty.CurrentRowIndex, 1])), MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Uwaga!") == MsgBoxResult.Yes) {
+            if (Module_Dodatkowe.Jest_Wiersz(DataGrid_Atrybuty, _pom_table_atrybuty) && Module_Dodatkowe.Komunikat(Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("Czy skasować atrybut?\r\n\r\nAtrybut : ", DataGrid_Atrybuty[DataGrid_Atrybuty.CurrentRowIndex, 0]), "\r\n"), "\r\n"), "Wartość : "), DataGrid_Atrybuty[DataGrid_Atrybuty.CurrentRowIndex, 1])), MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Uwaga!") == MsgBoxResult.Yes) {
               _pom_table_atrybuty.Rows[DataGrid_Atrybuty.CurrentRowIndex].Delete();
               _pom_table_atrybuty.AcceptChanges();
               DataGrid_Atrybuty.DataSource = _pom_table_atrybuty;

@@ -11,6 +11,11 @@ namespace JK_Optima_Mobile
         public static Boolean Czy_PZ = false;
         public static Boolean Czy_Kontrola_Dok = false;
         public static Boolean GenerujDokumenty_BLAD = false;
+        // Czy siatka ma bieżący wiersz wśród wierszy tabeli (Mono zostawia indeks 0 na opróżnionej liście, a nie -1).
+        public static Boolean Jest_Wiersz(System.Windows.Forms.DataGrid _DataGrid, DataTable _Table)
+        {
+            return _DataGrid.CurrentRowIndex >= 0 && _DataGrid.CurrentRowIndex < _Table.DefaultView.Count;
+        }
         public static void Formatuj_Grid(System.Windows.Forms.DataGrid _DataGrid, DataTable _Table)
         {
             DataGridTableStyle _DataGridTableStyle = new DataGridTableStyle();

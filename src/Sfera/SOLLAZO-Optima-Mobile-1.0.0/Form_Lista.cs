@@ -575,7 +575,7 @@ namespace JK_Optima_Mobile
 			else if ((Strings.InStr("AI", Strings.Mid(Conversions.ToString(Tag), Strings.Len(Conversions.ToString(Tag)) - 1), Microsoft.VisualBasic.CompareMethod.Binary)) != 0)
 			{
 				// *-*-*-* Ustawianie Seri jako nową Transakcję typu AI -
-				if (DataGrid1.CurrentRowIndex < 0 || ((DataTable)DataGrid1.DataSource).Rows.Count == 0)
+				if (!Module_Dodatkowe.Jest_Wiersz(DataGrid1, (DataTable)DataGrid1.DataSource))
 				{
 					Interaction.MsgBox("Najpierw zaznacz pozycję!", MsgBoxStyle.DefaultButton1, null);
 					return;

@@ -1082,7 +1082,7 @@ namespace JK_Optima_Mobile
             switch (TabControl1.SelectedIndex)
             {
                 case 1:
-                    if (DataGrid_Pozycje.CurrentRowIndex >= 0 && DataGrid_Pozycje.CurrentRowIndex < _pom_table_pozycje.DefaultView.Count && Module_Dodatkowe.Komunikat("Czy skasować pozycję?\r\n\r\nKod : " + DataGrid_Pozycje[DataGrid_Pozycje.CurrentRowIndex, 0] + "\r\n" + "\r\n" + "Ilość : " + DataGrid_Pozycje[DataGrid_Pozycje.CurrentRowIndex, 1], MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Uwaga!") == MsgBoxResult.Yes)
+                    if (Module_Dodatkowe.Jest_Wiersz(DataGrid_Pozycje, _pom_table_pozycje) && Module_Dodatkowe.Komunikat("Czy skasować pozycję?\r\n\r\nKod : " + DataGrid_Pozycje[DataGrid_Pozycje.CurrentRowIndex, 0] + "\r\n" + "\r\n" + "Ilość : " + DataGrid_Pozycje[DataGrid_Pozycje.CurrentRowIndex, 1], MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Uwaga!") == MsgBoxResult.Yes)
                     {
                         _pom_table_pozycje.Rows[DataGrid_Pozycje.CurrentRowIndex].Delete();
                         _pom_table_pozycje.AcceptChanges();
@@ -1091,7 +1091,7 @@ namespace JK_Optima_Mobile
                     }
                     break;
                 case 3:
-                    if (DataGrid_Atrybuty.CurrentRowIndex >= 0 && DataGrid_Atrybuty.CurrentRowIndex < _pom_table_atrybuty.DefaultView.Count && Module_Dodatkowe.Komunikat("Czy skasować atrybut?\r\n\r\nAtrybut : " + DataGrid_Atrybuty[DataGrid_Atrybuty.CurrentRowIndex, 0] + "\r\n" + "\r\n" + "Wartość : " + DataGrid_Atrybuty[DataGrid_Atrybuty.CurrentRowIndex, 1], MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Uwaga!") == MsgBoxResult.Yes)
+                    if (Module_Dodatkowe.Jest_Wiersz(DataGrid_Atrybuty, _pom_table_atrybuty) && Module_Dodatkowe.Komunikat("Czy skasować atrybut?\r\n\r\nAtrybut : " + DataGrid_Atrybuty[DataGrid_Atrybuty.CurrentRowIndex, 0] + "\r\n" + "\r\n" + "Wartość : " + DataGrid_Atrybuty[DataGrid_Atrybuty.CurrentRowIndex, 1], MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Uwaga!") == MsgBoxResult.Yes)
                     {
                         _pom_table_atrybuty.Rows[DataGrid_Atrybuty.CurrentRowIndex].Delete();
                         _pom_table_atrybuty.AcceptChanges();
