@@ -20,10 +20,10 @@ namespace JK_Optima_Mobile
 		[System.Diagnostics.DebuggerNonUserCode()]
 		public Form_DodajPozycja()
 		{
-			base.Activated += Form_Pozycja_Activated;
-			base.Closing += Form_Pozycja_Closing;
+			base.Activated += Form_DodajPozycja_Activated;
+			base.Closing += Form_DodajPozycja_Closing;
             pom_TRN_ID = 0;
-            Shown_PozycjaPZ = false;
+            Shown_DodajPozycja = false;
             InitializeComponent();
 		}
 
@@ -320,28 +320,28 @@ namespace JK_Optima_Mobile
         private System.Windows.Forms.PictureBox _PictureBox_Down;
 
 		public int pom_TRN_ID;
-		public bool Shown_PozycjaPZ;
-		private void Form_Pozycja_Activated(System.Object sender, System.EventArgs e)
+		public bool Shown_DodajPozycja;
+		private void Form_DodajPozycja_Activated(System.Object sender, System.EventArgs e)
 		{
-			if (Shown_PozycjaPZ)
+			if (Shown_DodajPozycja)
 				return;
 
 			this.Text = Tag.ToString();
-			Shown_PozycjaPZ = true;
+			Shown_DodajPozycja = true;
 
             TextBox1.Focus();
             TextBox1.SelectAll();
 
 		}
 
-		private void Form_Pozycja_Closing(object sender, System.ComponentModel.CancelEventArgs e)
+		private void Form_DodajPozycja_Closing(object sender, System.ComponentModel.CancelEventArgs e)
 		{
-			Shown_PozycjaPZ = false;
+			Shown_DodajPozycja = false;
 		}
 
         private void PictureBox_Zamknij_Click(System.Object sender, System.EventArgs e)
 		{
-            Shown_PozycjaPZ = false;
+            Shown_DodajPozycja = false;
 			this.Close();
         }
 

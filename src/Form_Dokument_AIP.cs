@@ -343,7 +343,7 @@ namespace JK_Optima_Mobile
 		public Form_Dokument_AIP()
 		{
 			base.Activated += new EventHandler(Form_Dokument_AIP_Activated);
-			base.Closing += new CancelEventHandler(Form_Dokument_Magazynowy_Closing);
+			base.Closing += new CancelEventHandler(Form_Dokument_AIP_Closing);
 			pom_PAI_NumerNr = -1;
 			pom_PAI_TrNId = -1;
 			Shown_Dokument_AIP = false;
@@ -536,17 +536,17 @@ namespace JK_Optima_Mobile
 				form_Lista.ComboBox_Grupa = comboBox_Grupa;
 				if (form_Lista.ShowDialog() == DialogResult.OK)
 				{
-					string[] array = (string[])form_Lista.Tag;
-					DataTable dataTable = Module_Tabele.Tabela_Select("Twr_Kod,Twr_Nazwa,Twr_JM,Twr_EAN ", "CDN.Towary", "(Twr_Kod = '" + array[0].Replace("'", "''") + "')", "", false);
-					if (checked(dataTable.Rows.Count > 0))
+					string[] wybrany = (string[])form_Lista.Tag;
+					DataTable towar = Module_Tabele.Tabela_Select("Twr_Kod,Twr_Nazwa,Twr_JM,Twr_EAN ", "CDN.Towary", "(Twr_Kod = '" + wybrany[0].Replace("'", "''") + "')", "", false);
+					if (checked(towar.Rows.Count > 0))
 					{
 						_pom_table_pozycje = (DataTable)DataGrid_Pozycje.DataSource;
-						DataRow dataRow = _pom_table_pozycje.NewRow();
-						dataRow["Kod       "] = array[0];
-						dataRow["Ilość "] = "1";
-						dataRow["jm  "] = RuntimeHelpers.GetObjectValue(dataTable.Rows[0]["Twr_JM"]);
-						dataRow["Nazwa         "] = RuntimeHelpers.GetObjectValue(dataTable.Rows[0]["Twr_Nazwa"]);
-						_pom_table_pozycje.Rows.Add(dataRow);
+						DataRow wiersz = _pom_table_pozycje.NewRow();
+						wiersz["Kod       "] = wybrany[0];
+						wiersz["Ilość "] = "1";
+						wiersz["jm  "] = RuntimeHelpers.GetObjectValue(towar.Rows[0]["Twr_JM"]);
+						wiersz["Nazwa         "] = RuntimeHelpers.GetObjectValue(towar.Rows[0]["Twr_Nazwa"]);
+						_pom_table_pozycje.Rows.Add(wiersz);
 						_pom_table_pozycje.AcceptChanges();
 						Module_Dodatkowe.Formatuj_Grid(DataGrid_Pozycje, _pom_table_pozycje);
 						DataGrid_Pozycje.DataSource = _pom_table_pozycje;
@@ -556,16 +556,16 @@ namespace JK_Optima_Mobile
 						Module_Glowny.Przepisz_Listy(jednostki_Miary, ref comboBox_Grupa);
 						form_Pozycja.ComboBox_JM = comboBox_Grupa;
 						form_Pozycja.Tag = "L-1";
-						form_Pozycja.TextBox_Kod.Text = array[0];
-						form_Pozycja.TextBox_Nazwa.Text = Conversions.ToString(dataTable.Rows[0]["Twr_Nazwa"]);
+						form_Pozycja.TextBox_Kod.Text = wybrany[0];
+						form_Pozycja.TextBox_Nazwa.Text = Conversions.ToString(towar.Rows[0]["Twr_Nazwa"]);
 						form_Pozycja.TextBox_Ilosc.Text = "1";
-						form_Pozycja.ComboBox_JM.Text = Conversions.ToString(dataTable.Rows[0]["Twr_JM"]);
+						form_Pozycja.ComboBox_JM.Text = Conversions.ToString(towar.Rows[0]["Twr_JM"]);
 						form_Pozycja.ComboBox_JM.Enabled = false;
 						if (form_Pozycja.ShowDialog() == DialogResult.OK)
 						{
-							dataRow["Ilość "] = Conversion.Val(form_Pozycja.TextBox_Ilosc.Text.Replace(",", "."));
-							dataRow["jm  "] = form_Pozycja.ComboBox_JM.Text;
-							dataRow["EAN       "] = RuntimeHelpers.GetObjectValue(dataTable.Rows[0]["Twr_EAN"]);
+							wiersz["Ilość "] = Conversion.Val(form_Pozycja.TextBox_Ilosc.Text.Replace(",", "."));
+							wiersz["jm  "] = form_Pozycja.ComboBox_JM.Text;
+							wiersz["EAN       "] = RuntimeHelpers.GetObjectValue(towar.Rows[0]["Twr_EAN"]);
 							_pom_table_pozycje.AcceptChanges();
 							Module_Dodatkowe.Formatuj_Grid(DataGrid_Pozycje, _pom_table_pozycje);
 							DataGrid_Pozycje.DataSource = _pom_table_pozycje;
@@ -597,11 +597,11 @@ namespace JK_Optima_Mobile
 				form_Pozycja.ComboBox_JM.Enabled = false;
 				if (form_Pozycja.ShowDialog() == DialogResult.OK)
 				{
-					DataTable dataTable = (DataTable)DataGrid_Pozycje.DataSource;
-					dataTable.DefaultView[DataGrid_Pozycje.CurrentRowIndex].Row["Ilość "] = Conversion.Val(form_Pozycja.TextBox_Ilosc.Text.Replace(",", "."));
-					dataTable.DefaultView[DataGrid_Pozycje.CurrentRowIndex].Row["jm  "] = form_Pozycja.ComboBox_JM.Text;
-					dataTable.AcceptChanges();
-					_pom_table_pozycje = dataTable;
+					DataTable tabela = (DataTable)DataGrid_Pozycje.DataSource;
+					tabela.DefaultView[DataGrid_Pozycje.CurrentRowIndex].Row["Ilość "] = Conversion.Val(form_Pozycja.TextBox_Ilosc.Text.Replace(",", "."));
+					tabela.DefaultView[DataGrid_Pozycje.CurrentRowIndex].Row["jm  "] = form_Pozycja.ComboBox_JM.Text;
+					tabela.AcceptChanges();
+					_pom_table_pozycje = tabela;
 					Module_Dodatkowe.Formatuj_Grid(DataGrid_Pozycje, _pom_table_pozycje);
 					DataGrid_Pozycje.DataSource = _pom_table_pozycje;
 				}
@@ -629,7 +629,7 @@ namespace JK_Optima_Mobile
 			Close();
 		}
 
-		private void Form_Dokument_Magazynowy_Closing(object sender, CancelEventArgs e)
+		private void Form_Dokument_AIP_Closing(object sender, CancelEventArgs e)
 		{
 			Shown_Dokument_AIP = false;
 		}
@@ -665,11 +665,11 @@ namespace JK_Optima_Mobile
 
 		private void PictureBox_Lejek_Click(object sender, EventArgs e)
 		{
-			object obj;
+			object stan;
 			checked
 			{
-				obj = PictureBox_Lejek.Tag;
-				if (Conversions.ToBoolean((Conversions.ToBoolean(Operators.CompareObjectEqual(obj, 0, false)) || Conversions.ToBoolean(Operators.CompareObjectEqual(obj, 1, false)))))
+				stan = PictureBox_Lejek.Tag;
+				if (Conversions.ToBoolean((Conversions.ToBoolean(Operators.CompareObjectEqual(stan, 0, false)) || Conversions.ToBoolean(Operators.CompareObjectEqual(stan, 1, false)))))
 				{
 					PictureBox_Lejek.Tag = 2;
 				}
@@ -685,8 +685,8 @@ namespace JK_Optima_Mobile
 				ProgressBar1.Visible = true;
 				Timer2.Enabled = true;
 				Refresh();
-				DataTable dataTable = Module_Tabele.Tabela_Select("TrN_DataWys, TrN_DataOpe, TrN_Bufor, TrN_FaId, TrN_TypNB, TrN_Rabat, TrN_FPlId, TrN_PodID, TrN_OdbID, TrN_NumerNr, TrN_Termin, TrN_Opis, TrN_TrNID, TrN_DDfId, TrN_MagZrdId", "cdn.TraNag", "Trn_NumerPelny='" + Strings.Mid(Strings.Mid(((object)Tag).ToString(), 2), 1, Strings.Len(Strings.Mid(((object)Tag).ToString(), 2)) - 5).Replace("'", "''") + "'", "", false);
-				if (dataTable.Rows.Count > 0)
+				DataTable naglowek = Module_Tabele.Tabela_Select("TrN_DataWys, TrN_DataOpe, TrN_Bufor, TrN_FaId, TrN_TypNB, TrN_Rabat, TrN_FPlId, TrN_PodID, TrN_OdbID, TrN_NumerNr, TrN_Termin, TrN_Opis, TrN_TrNID, TrN_DDfId, TrN_MagZrdId", "cdn.TraNag", "Trn_NumerPelny='" + Strings.Mid(Strings.Mid(((object)Tag).ToString(), 2), 1, Strings.Len(Strings.Mid(((object)Tag).ToString(), 2)) - 5).Replace("'", "''") + "'", "", false);
+				if (naglowek.Rows.Count > 0)
 				{
 					// filtr na pozycjach arkusza w pamięci: dodane i zmienione, a jeszcze niezapisane, zostają
 					_pom_table_pozycje = (DataTable)DataGrid_Pozycje.DataSource;

@@ -366,13 +366,13 @@ strSQL = "";
 				strSQL = strSQL + "" + "\r\n";
 				strSQL = strSQL + " SELECT trn_TrnID FROM cdn.Tranag WHERE Trn_TrnID = @@IDENTITY" + "\r\n";
 				functionReturnValue = Module_Tabele.Tabela_WykonajPolecenie_ExecuteScalar(strSQL);
-				int TRN_ID_Temp_ZD = Conversions.ToInteger(functionReturnValue);
+				int TRN_ID_Dokumentu = Conversions.ToInteger(functionReturnValue);
 
 				bool Wynik = true;
-				if (TRN_ID_Temp_ZD > 0)
+				if (TRN_ID_Dokumentu > 0)
 				{
 					var DT_Towary_Na_Dokumencie = (DataTable)pom.DataGrid_Pozycje.DataSource;
-					DT_Temp = Module_Tabele.Tabela_Select("*", "cdn.tranag", "trn_trnid=" + Conversions.ToString(TRN_ID_Temp_ZD));
+					DT_Temp = Module_Tabele.Tabela_Select("*", "cdn.tranag", "trn_trnid=" + Conversions.ToString(TRN_ID_Dokumentu));
 
 					foreach (System.Data.DataRow item in DT_Towary_Na_Dokumencie.Rows)
 					{
@@ -382,7 +382,7 @@ strSQL = "";
 							if (DT_Towary.Rows.Count > 0)
 							{
 								int twrID = Conversions.ToInteger(DT_Towary.Rows[0]["twr_twrid"]);
-								Wynik &= Module_GenerujDok.Dodaj_Pozycje_Dokumentu(twrID, Conversion.Val(Conversions.ToString(item[1]).Replace(",", ".")), Conversions.ToString(item[2]), Conversions.ToDouble(item[4]), false, Conversions.ToInteger(DT_Temp.Rows[0]["TrN_MagZrdId"]), Conversions.ToInteger(DT_Temp.Rows[0]["TrN_PodmiotTyp"]), Conversions.ToInteger(DT_Temp.Rows[0]["TrN_PodId"]), Conversions.ToString(DT_Temp.Rows[0]["TrN_Waluta"]), Conversions.ToDouble(DT_Temp.Rows[0]["TrN_KursL"]), Conversions.ToDouble(DT_Temp.Rows[0]["TrN_KursM"]), DT_Temp.Rows[0]["TrN_Rodzaj"], Conversions.ToInteger(DT_Temp.Rows[0]["TrN_TypNB"]), Conversions.ToDate(DT_Temp.Rows[0]["TrN_DataDok"]), Conversions.ToDate(DT_Temp.Rows[0]["TrN_DataOpe"]), Conversions.ToDate(DT_Temp.Rows[0]["TrN_DataKur"]), Module_Tabele._Serwer, Module_Tabele._Serwer_Konfiguracja, TRN_ID_Temp_ZD);
+								Wynik &= Module_GenerujDok.Dodaj_Pozycje_Dokumentu(twrID, Conversion.Val(Conversions.ToString(item[1]).Replace(",", ".")), Conversions.ToString(item[2]), Conversions.ToDouble(item[4]), false, Conversions.ToInteger(DT_Temp.Rows[0]["TrN_MagZrdId"]), Conversions.ToInteger(DT_Temp.Rows[0]["TrN_PodmiotTyp"]), Conversions.ToInteger(DT_Temp.Rows[0]["TrN_PodId"]), Conversions.ToString(DT_Temp.Rows[0]["TrN_Waluta"]), Conversions.ToDouble(DT_Temp.Rows[0]["TrN_KursL"]), Conversions.ToDouble(DT_Temp.Rows[0]["TrN_KursM"]), DT_Temp.Rows[0]["TrN_Rodzaj"], Conversions.ToInteger(DT_Temp.Rows[0]["TrN_TypNB"]), Conversions.ToDate(DT_Temp.Rows[0]["TrN_DataDok"]), Conversions.ToDate(DT_Temp.Rows[0]["TrN_DataOpe"]), Conversions.ToDate(DT_Temp.Rows[0]["TrN_DataKur"]), Module_Tabele._Serwer, Module_Tabele._Serwer_Konfiguracja, TRN_ID_Dokumentu);
 							}
 							else
 							{
@@ -394,7 +394,7 @@ strSQL = "";
 					}
 
 					// Podsumowanie dokumentu
-					var DT_VAT_Zrodlowe = Module_Tabele.Tabela_Select("TrE_Stawka, TrE_Flaga, SUM(TrE_WartoscNetto) AS TrE_WartoscNetto, SUM(TrE_WartoscBrutto) AS TrE_WartoscBrutto, SUM(TrE_WartoscNettoWal) AS TrE_WartoscNettoWal, SUM(TrE_WartoscBruttoWal) AS TrE_WartoscBruttoWal, TrE_Zrodlowa", "CDN.TraElem", "(TrE_TrNId = " + Conversions.ToString(TRN_ID_Temp_ZD) + ") " + " GROUP BY TrE_Stawka, TrE_Flaga, TrE_Zrodlowa");
+					var DT_VAT_Zrodlowe = Module_Tabele.Tabela_Select("TrE_Stawka, TrE_Flaga, SUM(TrE_WartoscNetto) AS TrE_WartoscNetto, SUM(TrE_WartoscBrutto) AS TrE_WartoscBrutto, SUM(TrE_WartoscNettoWal) AS TrE_WartoscNettoWal, SUM(TrE_WartoscBruttoWal) AS TrE_WartoscBruttoWal, TrE_Zrodlowa", "CDN.TraElem", "(TrE_TrNId = " + Conversions.ToString(TRN_ID_Dokumentu) + ") " + " GROUP BY TrE_Stawka, TrE_Flaga, TrE_Zrodlowa");
 
 					double TrN_RazemNetto = 0d;
 					double TrN_RazemVAT = 0d;
@@ -405,7 +405,7 @@ strSQL = "";
 
 					foreach (System.Data.DataRow item in DT_VAT_Zrodlowe.Rows)
 					{
-						 string strSQL_TraVAT = Conversions.ToString(TRN_ID_Temp_ZD) + ",";
+						 string strSQL_TraVAT = Conversions.ToString(TRN_ID_Dokumentu) + ",";
 						strSQL_TraVAT = strSQL_TraVAT + Conversions.ToString(item["TrE_Stawka"]).Replace(",", ".") + ",";
 						strSQL_TraVAT = strSQL_TraVAT + Conversions.ToString(item["TrE_Flaga"]).Replace(",", ".") + ",";
 						strSQL_TraVAT = strSQL_TraVAT + Conversions.ToString(item["TrE_Zrodlowa"]).Replace(",", ".") + ",";
@@ -431,11 +431,11 @@ strSQL = "";
 					strSQL = strSQL + " TrN_RazemVATWal = " + TrN_RazemVATWAL.ToString().Replace(",", ".") + " , ";
 					strSQL = strSQL + " TrN_RazemBruttoWal = " + TrN_RazemBruttoWAL.ToString().Replace(",", ".");
 
-					Module_Tabele.Tabela_WykonajPolecenie("update cdn.tranag set " + strSQL + " where trn_trnid = " + Conversions.ToString(TRN_ID_Temp_ZD));
+					Module_Tabele.Tabela_WykonajPolecenie("update cdn.tranag set " + strSQL + " where trn_trnid = " + Conversions.ToString(TRN_ID_Dokumentu));
 
 					if (Wynik && !pom.CheckBox_Bufor.Checked)
 					{
-						Module_Tabele.Tabela_WykonajPolecenie("update cdn.tranag set trn_bufor = 0 where trn_trnid = " + Conversions.ToString(TRN_ID_Temp_ZD));
+						Module_Tabele.Tabela_WykonajPolecenie("update cdn.tranag set trn_bufor = 0 where trn_trnid = " + Conversions.ToString(TRN_ID_Dokumentu));
 					}
 				}
 
@@ -446,7 +446,7 @@ strSQL = "";
 			}
 			return functionReturnValue;
 		}
-		public static bool Dodaj_Pozycje_Dokumentu(int pom_twrID, double _ilosc, string pom_TwrJm, double _cenaWWD, bool _Czy_Zakupu, int _MagZrdId, int _PodmiotTyp, int _PodId, string _Waluta, double _KursL, double _KursM, object _Rodzaj, int _TypNB, System.DateTime _DataDok, System.DateTime _DataOpe, System.DateTime _DataKur, string _Serwer, string _Serwer_Konfiguracja, int _TRN_ID_ZD)
+		public static bool Dodaj_Pozycje_Dokumentu(int pom_twrID, double _ilosc, string pom_TwrJm, double _cenaWWD, bool _Czy_Zakupu, int _MagZrdId, int _PodmiotTyp, int _PodId, string _Waluta, double _KursL, double _KursM, object _Rodzaj, int _TypNB, System.DateTime _DataDok, System.DateTime _DataOpe, System.DateTime _DataKur, string _Serwer, string _Serwer_Konfiguracja, int _TRN_ID_Dokumentu)
 		{
 			bool functionReturnValue = true;
 
@@ -461,7 +461,7 @@ string strSQL = "";
 				strSQL = strSQL + "    SET @SrvName = @SrvName + '\\' + CAST ( SERVERPROPERTY ('InstanceName') AS SYSNAME ) " + "\r\n";
 				strSQL = strSQL + "" + "\r\n";
 				strSQL = strSQL + "declare @lp int  " + "\r\n";
-				strSQL = strSQL + "select top (1) @lp=isnull(tre_lp,0) from cdn.traelem where tre_trnid= " + Conversions.ToString(_TRN_ID_ZD) + " order by tre_lp desc " + "\r\n";
+				strSQL = strSQL + "select top (1) @lp=isnull(tre_lp,0) from cdn.traelem where tre_trnid= " + Conversions.ToString(_TRN_ID_Dokumentu) + " order by tre_lp desc " + "\r\n";
 				strSQL = strSQL + "set @lp = isnull(@lp,0) " + "\r\n";
 				strSQL = strSQL + "" + "\r\n";
 
@@ -478,11 +478,11 @@ string strSQL = "";
 				strSQL = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(strSQL + Conversions.ToString(_MagZrdId) + ",", _Rodzaj), ","), _TypNB), ",'"));
 				strSQL = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(strSQL + Strings.Format(_DataDok, "yyyy-MM-dd") + "','" + Strings.Format(_DataOpe, "yyyy-MM-dd") + "','" + Strings.Format(_DataKur, "yyyy-MM-dd") + "',", RuntimeHelpers.GetObjectValue(Interaction.IIf(_Czy_Zakupu, "1", "Null"))), ","));
 				strSQL = strSQL + "@SrvName,'" + Strings.Replace(_Serwer_Konfiguracja, "'", "''") + "',@lp,'',";
-				strSQL = strSQL + Conversions.ToString(_TRN_ID_ZD) + ",1,0,0,0,";
+				strSQL = strSQL + Conversions.ToString(_TRN_ID_Dokumentu) + ",1,0,0,0,";
 				strSQL = strSQL + Conversions.ToString(1) + ",-1,0,0,0";
 
-				var DT_Temp = Module_Tabele.Tabela_WykonajPolecenie(strSQL);
-				if (Operators.ConditionalCompareObjectEqual(DT_Temp, 0, false))
+				var Liczba_Wierszy = Module_Tabele.Tabela_WykonajPolecenie(strSQL);
+				if (Liczba_Wierszy == 0)
 				{
 					Interaction.MsgBox("Pozycja nie została dodana do dokumentu!");
 					functionReturnValue = false;

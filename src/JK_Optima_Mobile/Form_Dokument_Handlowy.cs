@@ -1898,19 +1898,19 @@ namespace JK_Optima_Mobile {
       [System.Diagnostics.DebuggerNonUserCode()]
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
       set {
-        EventHandler TextChangedEvery = new EventHandler(ComboBox_Kontrahent_TextChanged);
-        EventHandler SelectionChangeEvery = new EventHandler(ComboBox_Kontrahent_SelectedIndexChanged);
+        EventHandler textChangedHandler = new EventHandler(ComboBox_Kontrahent_TextChanged);
+        EventHandler selectedIndexChangedHandler = new EventHandler(ComboBox_Kontrahent_SelectedIndexChanged);
 
         if (_ComboBox_Kontrahent is object) {
-          _ComboBox_Kontrahent.TextChanged -= TextChangedEvery;
-          _ComboBox_Kontrahent.SelectedIndexChanged -= SelectionChangeEvery;
+          _ComboBox_Kontrahent.TextChanged -= textChangedHandler;
+          _ComboBox_Kontrahent.SelectedIndexChanged -= selectedIndexChangedHandler;
         }
 
         _ComboBox_Kontrahent = value;
 
         if (_ComboBox_Kontrahent is object) {
-          _ComboBox_Kontrahent.TextChanged += TextChangedEvery;
-          _ComboBox_Kontrahent.SelectedIndexChanged += SelectionChangeEvery;
+          _ComboBox_Kontrahent.TextChanged += textChangedHandler;
+          _ComboBox_Kontrahent.SelectedIndexChanged += selectedIndexChangedHandler;
         }
       }
     }

@@ -371,7 +371,7 @@ namespace JK_Optima_Mobile
             set
             {
                 KeyEventHandler _KeyDown = new KeyEventHandler(this.TextBox_Szukaj_KeyDown);
-                EventHandler _TextChanged = new EventHandler(this.TextBox1_TextChanged);
+                EventHandler _TextChanged = new EventHandler(this.TextBox_Szukaj_TextChanged);
                 if (_TextBox_Szukaj != null)
                 {
                     _TextBox_Szukaj.KeyDown -= _KeyDown;

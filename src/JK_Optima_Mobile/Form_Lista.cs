@@ -107,7 +107,7 @@ namespace JK_Optima_Mobile
 				DataTable tabela = null;
 				string warunki = "";
 				string sortowanie = "";
-				bool czy_noweminmax = false;
+				bool czy_dodaj = false;
 				bool czy_usun = false;
 
 				// *-*-*-*-*
@@ -134,7 +134,7 @@ namespace JK_Optima_Mobile
 							}
 							warunki = Conversions.ToString(Operators.ConcatenateObject(warunki, Interaction.IIf(!(Operators.CompareString(TextBox_Szukaj.Text.Trim(), "", false) == 0), Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Interaction.IIf(!(Operators.CompareString(warunki, "", false) == 0), " AND ", ""), " ((Twr_Kod like '%"), Tekst_SQL(TextBox_Szukaj.Text.Trim())), "%') or (Twr_Nazwa like '%"), Tekst_SQL(TextBox_Szukaj.Text.Trim())), "%') or (Twr_EAN like '%"), Tekst_SQL(TextBox_Szukaj.Text.Trim())), "%')) "), "")));
 							sortowanie = "";
-							czy_noweminmax = true;
+							czy_dodaj = true;
 							czy_usun = true;
 							break;
 						case "Kody EAN":
@@ -226,7 +226,7 @@ namespace JK_Optima_Mobile
 								Label_Top50.Visible = true;
 							}
 							sortowanie = "Knt_Kod";
-							czy_noweminmax = false;
+							czy_dodaj = false;
 							czy_usun = false;
 							break;
 						case "Rezerwacje od odbiorcy - RO":
@@ -270,7 +270,7 @@ namespace JK_Optima_Mobile
 							}
 							warunki = Conversions.ToString(Operators.ConcatenateObject(" (CDN.TraNag.TrN_TypDokumentu = " + Conversions.ToString(TypDok) + ")", Interaction.IIf(!(Operators.CompareString(warunki, "", false) == 0), " and ( " + warunki + " ) ", "")));
 							sortowanie = "CDN.TraNag.TrN_TrNID DESC";
-							czy_noweminmax = true;
+							czy_dodaj = true;
 							czy_usun = true;
 
 							break;
@@ -322,7 +322,7 @@ namespace JK_Optima_Mobile
 							}
 							warunki = Conversions.ToString(Operators.ConcatenateObject(" (CDN.TraNag.TrN_TypDokumentu = " + Conversions.ToString(TypDok) + ")", Interaction.IIf(!(Operators.CompareString(warunki, "", false) == 0), " and ( " + warunki + " ) ", "")));
 							sortowanie = "CDN.TraNag.TrN_TrNID DESC";
-							czy_noweminmax = !Module_Dodatkowe.Czy_Kontrola_Dok;
+							czy_dodaj = !Module_Dodatkowe.Czy_Kontrola_Dok;
 							czy_usun = !Module_Dodatkowe.Czy_Kontrola_Dok;
 							break;
 						case "Arkusze inwentaryzacji - AI":
@@ -348,7 +348,7 @@ namespace JK_Optima_Mobile
 							}
 							warunki = Conversions.ToString(Operators.ConcatenateObject(" (CDN.TraNag.TrN_TypDokumentu = " + Conversions.ToString(TypDok) + ")", Interaction.IIf(!(Operators.CompareString(warunki, "", false) == 0), " and ( " + warunki + " ) ", "")));
 							sortowanie = "CDN.TraNag.TrN_TrNID DESC, PAI_NumerNr DESC";
-							czy_noweminmax = true;
+							czy_dodaj = true;
 							czy_usun = false;
 							break;
 						case "Arkusze pomocnicze - AP":
@@ -400,7 +400,7 @@ namespace JK_Optima_Mobile
 
 							warunki = Conversions.ToString(Operators.ConcatenateObject("CDN.TraNag.TrN_Bufor = 1 and (CDN.TraNag.TrN_TypDokumentu = " + Conversions.ToString(TypDok) + ")", Interaction.IIf(!(Operators.CompareString(warunki, "", false) == 0), " and ( " + warunki + " ) ", "")));
 							sortowanie = "CDN.TraNag.TrN_TrNID DESC";
-							czy_noweminmax = !Module_Dodatkowe.Czy_Kontrola_Dok;
+							czy_dodaj = !Module_Dodatkowe.Czy_Kontrola_Dok;
 							czy_usun = !Module_Dodatkowe.Czy_Kontrola_Dok;
 							break;
 					}
@@ -426,14 +426,14 @@ namespace JK_Optima_Mobile
 								Module_Tabele.Tabela_WykonajPolecenie(" INSERT INTO dbo.JK_OMOBILE (OMOBILE_pole, OMOBILE_wartosc) VALUES( '" + Tekst_SQL(kolumna.ColumnName) + "' , '" + Tekst_SQL(tabela.Rows[0][kolumna.ColumnName]) + "' ) ", false);
 							}
 							tabela = Module_Tabele.Tabela_Select("OMOBILE_pole as [Opis     ], OMOBILE_wartosc as [Wartość          ]", "dbo.JK_OMOBILE", "", "", false);
-							czy_noweminmax = false;
+							czy_dodaj = false;
 							_Podstaw_Dane = true;
 						}
 						else
 						{
 							Module_Tabele.Tabela_WykonajPolecenie(" INSERT INTO dbo.JK_OMOBILE (OMOBILE_pole, OMOBILE_wartosc) VALUES( 'Uwaga!' , 'Nie znaleziono' ) ", false);
 							tabela = Module_Tabele.Tabela_Select("OMOBILE_pole as [Opis      ], OMOBILE_wartosc as [Wartość          ]", "dbo.JK_OMOBILE", "", "", false);
-							czy_noweminmax = true;
+							czy_dodaj = true;
 							_Podstaw_Dane = false;
 						}
 						Module_Dodatkowe.Formatuj_Grid(DataGrid1, tabela);
@@ -476,7 +476,7 @@ namespace JK_Optima_Mobile
 
 				// *-*-*-*-*
 
-				PictureBox_Dodaj.Visible = czy_noweminmax;
+				PictureBox_Dodaj.Visible = czy_dodaj;
 				PictureBox_Lejek.Visible = true;
 				PictureBox_Lejek.Image = ImageList_Lejek.Images[Conversions.ToInteger(PictureBox_Lejek.Tag)];
 
@@ -508,7 +508,7 @@ namespace JK_Optima_Mobile
 			}
 		}
 
-		private void TextBox1_TextChanged(object sender, EventArgs e)
+		private void TextBox_Szukaj_TextChanged(object sender, EventArgs e)
 		{
 			{
 				PictureBox_Lejek.Tag = 1;

@@ -50,77 +50,77 @@ namespace JK_Optima_Mobile
 				return;
 			TextBox_Dostepne.Text = "0";
 			
-			string tw1 = "";
-			tw1 = tw1 + "DECLARE @Twr_ID INT  \r\n";
-			tw1 = tw1 + "DECLARE @TwZ_IloscZdjetaNull DECIMAL(15,4)  \r\n";
-			tw1 = tw1 + "DECLARE @SumaIlosciZdjetych  DECIMAL(15,4)  \r\n";
-			tw1 = tw1 + "DECLARE @SumaIlosci          DECIMAL(15,4)  \r\n";
-			tw1 = tw1 + "Select @Twr_ID=Twr_TwrID from cdn.towary where twr_kod='" + Strings.Mid(this.Tag.ToString(), 2).Replace("'", "''") + "'  \r\n";
-			tw1 = tw1 + "SELECT  @TwZ_IloscZdjetaNull = TwZ_Quan from cdn.twrzasoby where Twz_TwrId = @Twr_ID and TwZ_TrSIdDost is null  \r\n";
-			tw1 = tw1 + "SELECT @SumaIlosci=sum(isnull(TwZ_Ilosc,0)), @SumaIlosciZdjetych=sum(isnull(TwZ_Quan,0)) from cdn.twrzasoby where Twz_TwrId = @Twr_ID  \r\n";
+			string Deklaracje = "";
+			Deklaracje = Deklaracje + "DECLARE @Twr_ID INT  \r\n";
+			Deklaracje = Deklaracje + "DECLARE @TwZ_IloscZdjetaNull DECIMAL(15,4)  \r\n";
+			Deklaracje = Deklaracje + "DECLARE @SumaIlosciZdjetych  DECIMAL(15,4)  \r\n";
+			Deklaracje = Deklaracje + "DECLARE @SumaIlosci          DECIMAL(15,4)  \r\n";
+			Deklaracje = Deklaracje + "Select @Twr_ID=Twr_TwrID from cdn.towary where twr_kod='" + Strings.Mid(this.Tag.ToString(), 2).Replace("'", "''") + "'  \r\n";
+			Deklaracje = Deklaracje + "SELECT  @TwZ_IloscZdjetaNull = TwZ_Quan from cdn.twrzasoby where Twz_TwrId = @Twr_ID and TwZ_TrSIdDost is null  \r\n";
+			Deklaracje = Deklaracje + "SELECT @SumaIlosci=sum(isnull(TwZ_Ilosc,0)), @SumaIlosciZdjetych=sum(isnull(TwZ_Quan,0)) from cdn.twrzasoby where Twz_TwrId = @Twr_ID  \r\n";
 			
 				if (RadioButton_Dostawy.Checked) {
-					string tw2 = "";
-					tw2 = tw2 + "IF @TwZ_IloscZdjetaNull IS NULL  \r\n";
-					tw2 = tw2 + "	SELECT * FROM [CDN].[fnTwrDost](@Twr_ID) where Nr_Dok<>''  ORDER BY data,Twz_TrNId,Mag,TrE_TrEId, poziom ,TrS_TrSId  \r\n";
-					tw2 = tw2 + "ELSE  \r\n";
-					tw2 = tw2 + "	SELECT  max(TwZ_TwZID) as TwZ_TwZID,  max(TwZ_MagID) as TwZ_MagID,  max(TwZ_TwrID) as TwZ_TwrID,  Mag = max(Mag_Symbol),  Dok = '--',  Nr_Dok  = CASE  WHEN @TwZ_IloscZdjetaNull = 0 THEN 'AVCO'  WHEN @TwZ_IloscZdjetaNull <> 0 THEN 'QUAN'  END,  Nr_Zrd  = NULL,  Data = NULL,  Kon = CASE  WHEN @TwZ_IloscZdjetaNull = 0 THEN 'AVCO'  WHEN @TwZ_IloscZdjetaNull <> 0 THEN 'QUAN'  END,  Ilosc   = SUM(TwZ_Ilosc + TwZ_Quan) ,  Wartosc = CASE  WHEN @TwZ_IloscZdjetaNull = 0 THEN Max(TwZ_Wartosc)  WHEN @TwZ_IloscZdjetaNull <> 0 THEN 0  END,  Cena = MAX(TwZ_Cena)  FROM cdn.twrzasoby join cdn.magazyny on Mag_MagId = TwZ_MagId  WHERE Twz_TwrId = @Twr_ID    GROUP BY TwZ_MagID \r\n";
+					string Zapytanie = "";
+					Zapytanie = Zapytanie + "IF @TwZ_IloscZdjetaNull IS NULL  \r\n";
+					Zapytanie = Zapytanie + "	SELECT * FROM [CDN].[fnTwrDost](@Twr_ID) where Nr_Dok<>''  ORDER BY data,Twz_TrNId,Mag,TrE_TrEId, poziom ,TrS_TrSId  \r\n";
+					Zapytanie = Zapytanie + "ELSE  \r\n";
+					Zapytanie = Zapytanie + "	SELECT  max(TwZ_TwZID) as TwZ_TwZID,  max(TwZ_MagID) as TwZ_MagID,  max(TwZ_TwrID) as TwZ_TwrID,  Mag = max(Mag_Symbol),  Dok = '--',  Nr_Dok  = CASE  WHEN @TwZ_IloscZdjetaNull = 0 THEN 'AVCO'  WHEN @TwZ_IloscZdjetaNull <> 0 THEN 'QUAN'  END,  Nr_Zrd  = NULL,  Data = NULL,  Kon = CASE  WHEN @TwZ_IloscZdjetaNull = 0 THEN 'AVCO'  WHEN @TwZ_IloscZdjetaNull <> 0 THEN 'QUAN'  END,  Ilosc   = SUM(TwZ_Ilosc + TwZ_Quan) ,  Wartosc = CASE  WHEN @TwZ_IloscZdjetaNull = 0 THEN Max(TwZ_Wartosc)  WHEN @TwZ_IloscZdjetaNull <> 0 THEN 0  END,  Cena = MAX(TwZ_Cena)  FROM cdn.twrzasoby join cdn.magazyny on Mag_MagId = TwZ_MagId  WHERE Twz_TwrId = @Twr_ID    GROUP BY TwZ_MagID \r\n";
 					
-					DataTable Tabela = Module_Tabele.Tabela_WykonajPolecenie2(tw1 + tw2, false);
+					DataTable Tabela = Module_Tabele.Tabela_WykonajPolecenie_Fill(Deklaracje + Zapytanie, false);
 					
-					DataGridTableStyle SI = new DataGridTableStyle();
+					DataGridTableStyle Styl_Tabeli = new DataGridTableStyle();
 					
-					DataGridTextBoxColumn tmp_I = new DataGridTextBoxColumn();
-					tmp_I.MappingName = "Nr_Dok";
-					tmp_I.HeaderText = "Dokument ";
-					tmp_I.Width = 120;
-					tmp_I.Width = Strings.Len(tmp_I.HeaderText) * 9;
-					tmp_I.NullText = "-----";
-					SI.GridColumnStyles.Add(tmp_I);
+					DataGridTextBoxColumn Kolumna = new DataGridTextBoxColumn();
+					Kolumna.MappingName = "Nr_Dok";
+					Kolumna.HeaderText = "Dokument ";
+					Kolumna.Width = 120;
+					Kolumna.Width = Strings.Len(Kolumna.HeaderText) * 9;
+					Kolumna.NullText = "-----";
+					Styl_Tabeli.GridColumnStyles.Add(Kolumna);
 					
-					tmp_I = new DataGridTextBoxColumn();
-					tmp_I.MappingName = "Ilosc";
-					tmp_I.HeaderText = "Ilość  ";
-					tmp_I.Width = 50;
-					tmp_I.Format = "# ### ##0";
-					tmp_I.Width = Strings.Len(tmp_I.HeaderText) * 9;
-					tmp_I.NullText = "-----";
-					SI.GridColumnStyles.Add(tmp_I);
+					Kolumna = new DataGridTextBoxColumn();
+					Kolumna.MappingName = "Ilosc";
+					Kolumna.HeaderText = "Ilość  ";
+					Kolumna.Width = 50;
+					Kolumna.Format = "# ### ##0";
+					Kolumna.Width = Strings.Len(Kolumna.HeaderText) * 9;
+					Kolumna.NullText = "-----";
+					Styl_Tabeli.GridColumnStyles.Add(Kolumna);
 					
-					tmp_I = new DataGridTextBoxColumn();
-					tmp_I.MappingName = "Cena";
-					tmp_I.HeaderText = "Cena ";
-					tmp_I.Width = 50;
-					tmp_I.Format = "# ### ##0.00";
-					tmp_I.Width = Strings.Len(tmp_I.HeaderText) * 9;
-					tmp_I.NullText = "-----";
-					SI.GridColumnStyles.Add(tmp_I);
+					Kolumna = new DataGridTextBoxColumn();
+					Kolumna.MappingName = "Cena";
+					Kolumna.HeaderText = "Cena ";
+					Kolumna.Width = 50;
+					Kolumna.Format = "# ### ##0.00";
+					Kolumna.Width = Strings.Len(Kolumna.HeaderText) * 9;
+					Kolumna.NullText = "-----";
+					Styl_Tabeli.GridColumnStyles.Add(Kolumna);
 					
-					tmp_I = new DataGridTextBoxColumn();
-					tmp_I.MappingName = "Mag";
-					tmp_I.HeaderText = "Magazyn ";
-					tmp_I.Width = 120;
-					tmp_I.Width = Strings.Len(tmp_I.HeaderText) * 9;
-					tmp_I.NullText = "-----";
-					SI.GridColumnStyles.Add(tmp_I);
+					Kolumna = new DataGridTextBoxColumn();
+					Kolumna.MappingName = "Mag";
+					Kolumna.HeaderText = "Magazyn ";
+					Kolumna.Width = 120;
+					Kolumna.Width = Strings.Len(Kolumna.HeaderText) * 9;
+					Kolumna.NullText = "-----";
+					Styl_Tabeli.GridColumnStyles.Add(Kolumna);
 					
 					DataGrid_Dokumenty.TableStyles.Clear();
-					DataGrid_Dokumenty.TableStyles.Add(SI);
+					DataGrid_Dokumenty.TableStyles.Add(Styl_Tabeli);
 					
 					DataGrid_Dokumenty.DataSource = Tabela;
 					
-                    tw2 = "";
+                    Zapytanie = "";
 
-                    tw2 = tw2 + "IF @TwZ_IloscZdjetaNull IS NULL   \r\n";
-                    tw2 = tw2 + " SELECT  Ilosc= RTRIM(CONVERT(decimal(10, 0), CONVERT(varbinary(20), SUM(fnTwrDost_1.Ilosc)))) + ' ' + MAX(CDN.Towary.Twr_JM) FROM CDN.fnTwrDost(@Twr_ID) AS fnTwrDost_1 INNER JOIN CDN.Towary ON fnTwrDost_1.Twz_TwrId = CDN.Towary.Twr_TwrId WHERE (fnTwrDost_1.Nr_Dok <> '')\r\n";
-                    tw2 = tw2 + "ELSE   \r\n";
-                    tw2 = tw2 + " SELECT Ilosc=RTRIM(CONVERT(decimal(10, 0), CONVERT(varbinary(20), SUM(CDN.TwrZasoby.TwZ_Ilosc + CDN.TwrZasoby.TwZ_Quan)))) + ' ' +  CDN.Towary.Twr_JM FROM CDN.TwrZasoby INNER JOIN CDN.Magazyny ON CDN.Magazyny.Mag_MagId = CDN.TwrZasoby.TwZ_MagId INNER JOIN CDN.Towary ON CDN.TwrZasoby.TwZ_TwrId = CDN.Towary.Twr_TwrId WHERE (CDN.TwrZasoby.TwZ_TwrId = @Twr_ID) GROUP BY CDN.Towary.Twr_JM \r\n";
-                    DataTable Tabela2 = Module_Tabele.Tabela_WykonajPolecenie2(tw1 + tw2, false);
+                    Zapytanie = Zapytanie + "IF @TwZ_IloscZdjetaNull IS NULL   \r\n";
+                    Zapytanie = Zapytanie + " SELECT  Ilosc= RTRIM(CONVERT(decimal(10, 0), CONVERT(varbinary(20), SUM(fnTwrDost_1.Ilosc)))) + ' ' + MAX(CDN.Towary.Twr_JM) FROM CDN.fnTwrDost(@Twr_ID) AS fnTwrDost_1 INNER JOIN CDN.Towary ON fnTwrDost_1.Twz_TwrId = CDN.Towary.Twr_TwrId WHERE (fnTwrDost_1.Nr_Dok <> '')\r\n";
+                    Zapytanie = Zapytanie + "ELSE   \r\n";
+                    Zapytanie = Zapytanie + " SELECT Ilosc=RTRIM(CONVERT(decimal(10, 0), CONVERT(varbinary(20), SUM(CDN.TwrZasoby.TwZ_Ilosc + CDN.TwrZasoby.TwZ_Quan)))) + ' ' +  CDN.Towary.Twr_JM FROM CDN.TwrZasoby INNER JOIN CDN.Magazyny ON CDN.Magazyny.Mag_MagId = CDN.TwrZasoby.TwZ_MagId INNER JOIN CDN.Towary ON CDN.TwrZasoby.TwZ_TwrId = CDN.Towary.Twr_TwrId WHERE (CDN.TwrZasoby.TwZ_TwrId = @Twr_ID) GROUP BY CDN.Towary.Twr_JM \r\n";
+                    DataTable Tabela_Dostepne = Module_Tabele.Tabela_WykonajPolecenie_Fill(Deklaracje + Zapytanie, false);
 					
 					Label_Dostepne.Text = "Dostępne";
-					if (Tabela2.Rows.Count > 0) {
-						if (!Information.IsDBNull(Tabela2.Rows[0]["Ilosc"])) {
-							TextBox_Dostepne.Text = Conversions.ToString(Tabela2.Rows[0]["Ilosc"]);
+					if (Tabela_Dostepne.Rows.Count > 0) {
+						if (!Information.IsDBNull(Tabela_Dostepne.Rows[0]["Ilosc"])) {
+							TextBox_Dostepne.Text = Conversions.ToString(Tabela_Dostepne.Rows[0]["Ilosc"]);
 						} else {
 							TextBox_Dostepne.Text = "0";
 						}
@@ -128,14 +128,14 @@ namespace JK_Optima_Mobile
 					
 				} else {
 					
-					string Opisy = "";
-					Opisy = " TrN_TypDokumentu=" + Conversions.ToString(Interaction.IIf(RadioButton_RO.Checked, "308", "309")) + " and ";
+					string Warunek_Typu = "";
+					Warunek_Typu = " TrN_TypDokumentu=" + Conversions.ToString(Interaction.IIf(RadioButton_RO.Checked, "308", "309")) + " and ";
 					
 					
 					string SELECT = "CDN.TraNag.TrN_NumerPelny AS [Dokument ], CDN.TraElem.TrE_IloscJM AS [Ilość  ], CDN.TraElem.TrE_CenaT AS [Cena ], CDN.Magazyny.Mag_Symbol AS [Magazyn ]";
 					string FROM = "CDN.TraElem INNER JOIN CDN.TraNag ON CDN.TraElem.TrE_TrNId = CDN.TraNag.TrN_TrNID INNER JOIN CDN.Magazyny ON CDN.TraElem.TrE_MagId = CDN.Magazyny.Mag_MagId";
 					
-					string WHERE = Opisy + " (TrE_TwrKod='" + Strings.Mid(this.Tag.ToString(), 2).Replace("'", "''") + "')  AND (CDN.TraNag.TrN_Bufor = 0) ";
+					string WHERE = Warunek_Typu + " (TrE_TwrKod='" + Strings.Mid(this.Tag.ToString(), 2).Replace("'", "''") + "')  AND (CDN.TraNag.TrN_Bufor = 0) ";
 					string ORDER = "TrN_TrNID";
 					DataTable Tabela = Module_Tabele.Tabela_Select(SELECT, FROM, WHERE, ORDER, false);
 					
@@ -146,7 +146,7 @@ namespace JK_Optima_Mobile
 					
 					SELECT = " RTRIM(CONVERT(decimal(10, 0), CONVERT(varbinary(20), SUM(CDN.TraElem.TrE_IloscJM)))) + ' ' + CDN.TraElem.TrE_Jm AS Ilosc";
 					FROM = "CDN.TraElem INNER JOIN CDN.TraNag ON CDN.TraElem.TrE_TrNId = CDN.TraNag.TrN_TrNID";
-					WHERE = Opisy + " (TrE_TwrKod='" + Strings.Mid(this.Tag.ToString(), 2).Replace("'", "''") + "')  AND (CDN.TraNag.TrN_Bufor = 0)  GROUP BY CDN.TraElem.TrE_Jm ";
+					WHERE = Warunek_Typu + " (TrE_TwrKod='" + Strings.Mid(this.Tag.ToString(), 2).Replace("'", "''") + "')  AND (CDN.TraNag.TrN_Bufor = 0)  GROUP BY CDN.TraElem.TrE_Jm ";
 					
 					Tabela = Module_Tabele.Tabela_Select(SELECT, FROM, WHERE, "", false);
 					

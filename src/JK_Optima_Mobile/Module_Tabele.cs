@@ -99,18 +99,18 @@ namespace JK_Optima_Mobile
 
         public static object Tabela_WykonajPolecenie_ExecuteScalar(string TekstPolecenia, bool _Czy_Konfiguracja = false)
         {
-            object Tabela_WykonajPolecenie_return2 = null;
+            object Tabela_WykonajPolecenie_ExecuteScalar_return = null;
             try
             {
                 if (_Czy_Konfiguracja)
                 {
                     Tabela_WykonajPolecenie_Konfiguracja_Command.CommandText = TekstPolecenia;
-                    Tabela_WykonajPolecenie_return2 = RuntimeHelpers.GetObjectValue(Tabela_WykonajPolecenie_Konfiguracja_Command.ExecuteScalar());
+                    Tabela_WykonajPolecenie_ExecuteScalar_return = RuntimeHelpers.GetObjectValue(Tabela_WykonajPolecenie_Konfiguracja_Command.ExecuteScalar());
                 }
                 else
                 {
                     Tabela_WykonajPolecenie_Baza_Command.CommandText = TekstPolecenia;
-                    Tabela_WykonajPolecenie_return2 = RuntimeHelpers.GetObjectValue(Tabela_WykonajPolecenie_Baza_Command.ExecuteScalar());
+                    Tabela_WykonajPolecenie_ExecuteScalar_return = RuntimeHelpers.GetObjectValue(Tabela_WykonajPolecenie_Baza_Command.ExecuteScalar());
                 }
             }
             catch (Exception ex)
@@ -139,7 +139,7 @@ namespace JK_Optima_Mobile
                 ProjectData.ClearProjectError();
             }
 
-            return Tabela_WykonajPolecenie_return2;
+            return Tabela_WykonajPolecenie_ExecuteScalar_return;
         }
 
         public static int Tabela_WykonajPolecenie(string TekstPolecenia, bool _Czy_Konfiguracja = false)
@@ -187,9 +187,9 @@ namespace JK_Optima_Mobile
             return Tabela_WykonajPolecenie_return;
         }
 
-        public static DataTable Tabela_WykonajPolecenie2(string TekstPolecenia, bool _Czy_Konfiguracja)
+        public static DataTable Tabela_WykonajPolecenie_Fill(string TekstPolecenia, bool _Czy_Konfiguracja)
         {
-            DataTable Tabela_WykonajPolecenie_return2 = null;
+            DataTable Tabela_WykonajPolecenie_Fill_return = null;
             try
             {
                 SqlDataAdapter Tabela_WykonajPolecenie_SqlDataAdapter;
@@ -204,7 +204,7 @@ namespace JK_Optima_Mobile
 
                 DataTable Tabela_WykonajPolecenie_DataTable = new DataTable();
                 Tabela_WykonajPolecenie_SqlDataAdapter.Fill(Tabela_WykonajPolecenie_DataTable);
-                Tabela_WykonajPolecenie_return2 = Tabela_WykonajPolecenie_DataTable;
+                Tabela_WykonajPolecenie_Fill_return = Tabela_WykonajPolecenie_DataTable;
             }
             catch (Exception ex)
             {
@@ -232,7 +232,7 @@ namespace JK_Optima_Mobile
                 ProjectData.ClearProjectError();
             }
 
-            return Tabela_WykonajPolecenie_return2;
+            return Tabela_WykonajPolecenie_Fill_return;
         }
 
         public static void Ustal_Connection()
