@@ -269,7 +269,6 @@ namespace JK_Optima_Mobile
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exc = ex;
                 ProjectData.ClearProjectError();
             }
         }

@@ -530,10 +530,7 @@ namespace JK_Optima_Mobile
 				form_Lista.Czy_Wybor = true;
 				form_Lista.Tag = "Zasoby";
 				form_Lista.Label1.Text = "Grupa";
-				ComboBox grupy_Towarowe = Module_Glowny.Grupy_Towarowe;
-				ComboBox comboBox_Grupa = form_Lista.ComboBox_Grupa;
-				Module_Glowny.Przepisz_Listy(grupy_Towarowe, ref comboBox_Grupa);
-				form_Lista.ComboBox_Grupa = comboBox_Grupa;
+				Module_Glowny.Przepisz_Listy(Module_Glowny.Grupy_Towarowe, form_Lista.ComboBox_Grupa);
 				if (form_Lista.ShowDialog() == DialogResult.OK)
 				{
 					string[] wybrany = (string[])form_Lista.Tag;
@@ -551,10 +548,7 @@ namespace JK_Optima_Mobile
 						Module_Dodatkowe.Formatuj_Grid(DataGrid_Pozycje, _pom_table_pozycje);
 						DataGrid_Pozycje.DataSource = _pom_table_pozycje;
 						using Form_Pozycja form_Pozycja = new Form_Pozycja();
-						ComboBox jednostki_Miary = Module_Glowny.Jednostki_Miary;
-						comboBox_Grupa = form_Pozycja.ComboBox_JM;
-						Module_Glowny.Przepisz_Listy(jednostki_Miary, ref comboBox_Grupa);
-						form_Pozycja.ComboBox_JM = comboBox_Grupa;
+						Module_Glowny.Przepisz_Listy(Module_Glowny.Jednostki_Miary, form_Pozycja.ComboBox_JM);
 						form_Pozycja.Tag = "L-1";
 						form_Pozycja.TextBox_Kod.Text = wybrany[0];
 						form_Pozycja.TextBox_Nazwa.Text = Conversions.ToString(towar.Rows[0]["Twr_Nazwa"]);
@@ -585,10 +579,7 @@ namespace JK_Optima_Mobile
 			try
 			{
 				using Form_Pozycja form_Pozycja = new Form_Pozycja();
-				ComboBox jednostki_Miary = Module_Glowny.Jednostki_Miary;
-				ComboBox comboBox_JM = form_Pozycja.ComboBox_JM;
-				Module_Glowny.Przepisz_Listy(jednostki_Miary, ref comboBox_JM);
-				form_Pozycja.ComboBox_JM = comboBox_JM;
+				Module_Glowny.Przepisz_Listy(Module_Glowny.Jednostki_Miary, form_Pozycja.ComboBox_JM);
 				form_Pozycja.Tag = "L" + DataGrid_Pozycje[DataGrid_Pozycje.CurrentRowIndex, 5].ToString();
 				form_Pozycja.TextBox_Kod.Text = DataGrid_Pozycje[DataGrid_Pozycje.CurrentRowIndex, 0].ToString();
 				form_Pozycja.TextBox_Nazwa.Text = DataGrid_Pozycje[DataGrid_Pozycje.CurrentRowIndex, 4].ToString();

@@ -715,9 +715,7 @@ namespace JK_Optima_Mobile
 				
 			} else {
 				Module_Glowny.Wypelnij_Listy();
-				ComboBox comboBox_Operator = ComboBox_Operator;
-				Module_Glowny.Przepisz_Listy(Module_Glowny.OPER, ref comboBox_Operator);
-				ComboBox_Operator = comboBox_Operator;
+				Module_Glowny.Przepisz_Listy(Module_Glowny.OPER, ComboBox_Operator);
 				Module_Glowny.Optima_Mobile = true;
 				Module_Glowny.Zalogowany = true;
 				Pokaz_PB();

@@ -1459,9 +1459,8 @@ namespace JK_Optima_Mobile {
             // ustaw okienko zmiany ceny towaru
             using Form_Cena_Waluta f = new Form_Cena_Waluta();
             // załaduj wszystkie waluty
-            var Combo_Waluta = f.ComboBox_Waluta;
-            Combo_Waluta.DataSource = Module_Tabele.Tabela_Select("WNa_Symbol", "cdn.WalNazwy", "WNa_Nieaktualizowana=0", "", true);
-            Combo_Waluta.DisplayMember = "WNa_Symbol";
+            f.ComboBox_Waluta.DataSource = Module_Tabele.Tabela_Select("WNa_Symbol", "cdn.WalNazwy", "WNa_Nieaktualizowana=0", "", true);
+            f.ComboBox_Waluta.DisplayMember = "WNa_Symbol";
             // wpisz wartości tekstowe
             f.Tag = this.DataGrid_Ceny.CurrentRowIndex;
             f.TextBox_Kod.Text = this.TextBox_Kod.Text;
@@ -1511,18 +1510,9 @@ namespace JK_Optima_Mobile {
         }
         
         private void Form_Towar_Load(object sender, EventArgs e) {
-            System.Windows.Forms.ComboBox Pom_Combo = Module_Glowny.Ceny;
-            System.Windows.Forms.ComboBox Pom_Lista = this.ComboBox_Cena;
-            Module_Glowny.Przepisz_Listy(Pom_Combo, ref Pom_Lista);
-            this.ComboBox_Cena = Pom_Lista;
-            Pom_Combo = Module_Glowny.Stawki_VAT;
-            Pom_Lista = this.ComboBox_VAT;
-            Module_Glowny.Przepisz_Listy(Pom_Combo, ref Pom_Lista);
-            this.ComboBox_VAT = Pom_Lista;
-            Pom_Combo = Module_Glowny.Jednostki_Miary;
-            Pom_Lista = this.ComboBox_JM;
-            Module_Glowny.Przepisz_Listy(Pom_Combo, ref Pom_Lista);
-            this.ComboBox_JM = Pom_Lista;
+            Module_Glowny.Przepisz_Listy(Module_Glowny.Ceny, this.ComboBox_Cena);
+            Module_Glowny.Przepisz_Listy(Module_Glowny.Stawki_VAT, this.ComboBox_VAT);
+            Module_Glowny.Przepisz_Listy(Module_Glowny.Jednostki_Miary, this.ComboBox_JM);
         }
         
         // tekst do wstawienia w apostrofach w poleceniu SQL

@@ -2277,11 +2277,7 @@ namespace JK_Optima_Mobile {
             using Form_Lista okno_Lista = new Form_Lista();
             okno_Lista.Tag = "Zasoby";
             okno_Lista.Label1.Text = "Grupa";
-            Form_Lista argokno_Lista = okno_Lista;
-            System.Windows.Forms.ComboBox argListy_COMBO = Module_Glowny.Grupy_Towarowe;
-            ComboBox argListy_COMBO1 = okno_Lista.ComboBox_Grupa;
-            Module_Glowny.Przepisz_Listy(argListy_COMBO, ref argListy_COMBO1);
-            argokno_Lista.ComboBox_Grupa = argListy_COMBO1;
+            Module_Glowny.Przepisz_Listy(Module_Glowny.Grupy_Towarowe, okno_Lista.ComboBox_Grupa);
             okno_Lista.ShowDialog();
             break;
           }

@@ -983,9 +983,7 @@ namespace JK_Optima_Mobile
                         lista.Czy_Wybor = true;
                         lista.Tag = "Zasoby";
                         lista.Label1.Text = "Grupa";
-                        ComboBox lista_combo = lista.ComboBox_Grupa;
-                        Module_Glowny.Przepisz_Listy(Module_Glowny.Grupy_Towarowe, ref lista_combo);
-                        lista.ComboBox_Grupa = lista_combo;
+                        Module_Glowny.Przepisz_Listy(Module_Glowny.Grupy_Towarowe, lista.ComboBox_Grupa);
                         if (lista.ShowDialog() == DialogResult.OK)
                         {
                             string[] wybrany = (string[])lista.Tag;
@@ -1007,9 +1005,7 @@ namespace JK_Optima_Mobile
                                 DataGrid_Pozycje.DataSource = _pom_table_pozycje;
 
                                 using Form_Pozycja pozycja = new Form_Pozycja();
-                                ComboBox jm_combo = pozycja.ComboBox_JM;
-                                Module_Glowny.Przepisz_Listy(Module_Glowny.Jednostki_Miary, ref jm_combo);
-                                pozycja.ComboBox_JM = jm_combo;
+                                Module_Glowny.Przepisz_Listy(Module_Glowny.Jednostki_Miary, pozycja.ComboBox_JM);
                                 pozycja.Tag = "L-1";
                                 pozycja.TextBox_Kod.Text = wybrany[0];
                                 pozycja.TextBox_Nazwa.Text = towar.Rows[0]["Twr_Nazwa"].ToString();
@@ -1047,9 +1043,7 @@ namespace JK_Optima_Mobile
                     try
                     {
                         using Form_Pozycja pozycja = new Form_Pozycja();
-                        ComboBox jm_combo = pozycja.ComboBox_JM;
-                        Module_Glowny.Przepisz_Listy(Module_Glowny.Jednostki_Miary, ref jm_combo);
-                        pozycja.ComboBox_JM = jm_combo;
+                        Module_Glowny.Przepisz_Listy(Module_Glowny.Jednostki_Miary, pozycja.ComboBox_JM);
                         int wiersz = DataGrid_Pozycje.CurrentRowIndex;
                         pozycja.Tag = "L" + DataGrid_Pozycje[wiersz, 7].ToString();
                         pozycja.TextBox_Kod.Text = DataGrid_Pozycje[wiersz, 0].ToString();
@@ -1148,15 +1142,9 @@ namespace JK_Optima_Mobile
 
         private void Form_Dokument_Magazynowy_Load(object sender, EventArgs e)
         {
-            ComboBox combo = ComboBox_Kontrahent;
-            Module_Glowny.Przepisz_Listy(Module_Glowny.Kontrahenci, ref combo);
-            ComboBox_Kontrahent = combo;
-            combo = ComboBox_Odbiorca;
-            Module_Glowny.Przepisz_Listy(Module_Glowny.Odbiorcy, ref combo);
-            ComboBox_Odbiorca = combo;
-            combo = ComboBox_Magazyn;
-            Module_Glowny.Przepisz_Listy(Module_Glowny.Magazyny, ref combo);
-            ComboBox_Magazyn = combo;
+            Module_Glowny.Przepisz_Listy(Module_Glowny.Kontrahenci, ComboBox_Kontrahent);
+            Module_Glowny.Przepisz_Listy(Module_Glowny.Odbiorcy, ComboBox_Odbiorca);
+            Module_Glowny.Przepisz_Listy(Module_Glowny.Magazyny, ComboBox_Magazyn);
         }
 
         private void Timer2_Tick(object sender, EventArgs e)

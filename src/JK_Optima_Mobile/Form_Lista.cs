@@ -49,7 +49,6 @@ namespace JK_Optima_Mobile
 
 			Refresh();
 
-			var withBlock = this;
 			Podstaw_Dane();
 			Shown_Lista = true;
 			Label2.Visible = false;
@@ -70,7 +69,7 @@ namespace JK_Optima_Mobile
 				ComboBox_Grupa.Visible = true;
 				Label_Szukaj.Text = "Szukaj";
 			}
-			withBlock.TextBox_Szukaj.Focus();
+			TextBox_Szukaj.Focus();
 			TextBox_Szukaj.SelectAll();
 
 		}

@@ -142,7 +142,6 @@ namespace JK_Optima_Mobile {
 		{
 			Timer1.Enabled = false;
 			using Form_Lista Formularza = new Form_Lista();
-			ComboBox Lista;
 			Form_Dokument_Handlowy Dokument;
 			switch (Label.Text) {
 				case "cennika":
@@ -243,17 +242,13 @@ namespace JK_Optima_Mobile {
 				case "Kody EAN":
 				{
 					Formularza.Label1.Text = "Grupa";
-					Lista = Formularza.ComboBox_Grupa;
-					Module_Glowny.Przepisz_Listy(Module_Glowny.Grupy_Towarowe, ref Lista);
-					Formularza.ComboBox_Grupa = Lista;
+					Module_Glowny.Przepisz_Listy(Module_Glowny.Grupy_Towarowe, Formularza.ComboBox_Grupa);
 					break;
 				}
 				case "Kontrahenci":
 				{
 					Formularza.Label1.Text = "Grupa";
-					Lista = Formularza.ComboBox_Grupa;
-					Module_Glowny.Przepisz_Listy(Module_Glowny.Grupy_Kontrahentow, ref Lista);
-					Formularza.ComboBox_Grupa = Lista;
+					Module_Glowny.Przepisz_Listy(Module_Glowny.Grupy_Kontrahentow, Formularza.ComboBox_Grupa);
 					break;
 				}
 				case "Rezerwacje od odbiorcy - RO":
@@ -263,25 +258,12 @@ namespace JK_Optima_Mobile {
 				case "Faktury pro-forma - FPF":
 				{
 					Formularza.Label1.Text = "Grupa";
-					Lista = Formularza.ComboBox_Grupa;
-					Module_Glowny.Przepisz_Listy(Module_Glowny.Grupy_Kontrahentow, ref Lista);
-					Formularza.ComboBox_Grupa = Lista;
+					Module_Glowny.Przepisz_Listy(Module_Glowny.Grupy_Kontrahentow, Formularza.ComboBox_Grupa);
 					Dokument = My.MyProject.Forms.Form_Dokument_Handlowy;
-					Lista = Dokument.ComboBox_Kontrahent;
-					Module_Glowny.Przepisz_Listy(Module_Glowny.Kontrahenci, ref Lista);
-					Dokument.ComboBox_Kontrahent = Lista;
-					Dokument = My.MyProject.Forms.Form_Dokument_Handlowy;
-					Lista = Dokument.ComboBox_Odbiorca;
-					Module_Glowny.Przepisz_Listy(Module_Glowny.Odbiorcy, ref Lista);
-					Dokument.ComboBox_Odbiorca = Lista;
-					Dokument = My.MyProject.Forms.Form_Dokument_Handlowy;
-					Lista = Dokument.ComboBox_Magazyn;
-					Module_Glowny.Przepisz_Listy(Module_Glowny.Magazyny, ref Lista);
-					Dokument.ComboBox_Magazyn = Lista;
-					Dokument = My.MyProject.Forms.Form_Dokument_Handlowy;
-					Lista = Dokument.ComboBox_Forma_Platnosci;
-					Module_Glowny.Przepisz_Listy(Module_Glowny.Forma_Platnosci, ref Lista);
-					Dokument.ComboBox_Forma_Platnosci = Lista;
+					Module_Glowny.Przepisz_Listy(Module_Glowny.Kontrahenci, Dokument.ComboBox_Kontrahent);
+					Module_Glowny.Przepisz_Listy(Module_Glowny.Odbiorcy, Dokument.ComboBox_Odbiorca);
+					Module_Glowny.Przepisz_Listy(Module_Glowny.Magazyny, Dokument.ComboBox_Magazyn);
+					Module_Glowny.Przepisz_Listy(Module_Glowny.Forma_Platnosci, Dokument.ComboBox_Forma_Platnosci);
 					break;
 				}
 				case "Kontrola dokumentów - WZ":
@@ -294,9 +276,7 @@ namespace JK_Optima_Mobile {
 				case "Rozchody wewnętrzne - RW":
 				{
 					Formularza.Label1.Text = "Magazyn";
-					Lista = Formularza.ComboBox_Grupa;
-					Module_Glowny.Przepisz_Listy(Module_Glowny.Magazyny, ref Lista);
-					Formularza.ComboBox_Grupa = Lista;
+					Module_Glowny.Przepisz_Listy(Module_Glowny.Magazyny, Formularza.ComboBox_Grupa);
 					break;
 				}
 			}

@@ -59,13 +59,12 @@ namespace JK_Optima_Mobile
         }
         public static MsgBoxResult Komunikat(String _Tekst, MsgBoxStyle _MsgBoxStyle, String _Tytul)
         {
-            MsgBoxResult _MsgBoxResult = Interaction.MsgBox((object)_Tekst, _MsgBoxStyle, _Tytul);
-            return _MsgBoxResult;
+            return Interaction.MsgBox(_Tekst, _MsgBoxStyle, _Tytul);
         }
         public static Double Policz_Netto_Brutto(DataTable _database, Boolean _Netto)
         {
             Double __Tmp_Wartosc_Pozycji = 0;
-            DataTable __Tmp_Stawka = new DataTable();
+            DataTable __Tmp_Stawka;
             foreach (DataRow _Row in _database.Rows)
             {
                 __Tmp_Stawka = Module_Tabele.Tabela_Select("Twr_Stawka, Twr_Flaga", "CDN.Towary", "Twr_Kod='" + Convert.ToString(_Row["Kod       "]).Replace("'", "''") + "'", "", false);

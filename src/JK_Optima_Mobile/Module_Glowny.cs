@@ -48,13 +48,9 @@ namespace JK_Optima_Mobile
 			Odbiorcy.DisplayMember = "Knt_Kod";
 			Odbiorcy.ValueMember = "Knt_KntId";
 		}
-		public static void Przepisz_Listy(System.Windows.Forms.ComboBox _Lista, ref System.Windows.Forms.ComboBox _Docelowy)
+		public static void Przepisz_Listy(System.Windows.Forms.ComboBox _Lista, System.Windows.Forms.ComboBox _Docelowy)
 		{
-			System.Data.DataTable temp_Table = new System.Data.DataTable();
-
-			temp_Table = (System.Data.DataTable)_Lista.DataSource;
-
-			_Docelowy.DataSource = temp_Table;
+			_Docelowy.DataSource = _Lista.DataSource;
 			_Docelowy.DisplayMember = _Lista.DisplayMember;
 			_Docelowy.ValueMember = _Lista.ValueMember;
 		}

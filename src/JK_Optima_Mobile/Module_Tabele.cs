@@ -73,23 +73,22 @@ namespace JK_Optima_Mobile
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception Error = ex;
                 try
                 {
                     using var pom1 = new System.IO.StreamWriter(path + "Error_Log_" + Strings.Format(DateAndTime.Now, "yyyyMMdd_HHmmss") + ".txt");
-                    pom1.WriteLine("Błąd:Tabela_Select\r\nTekst polecenia: " + WyslijPolecenie + "\r\n\r\n\r\n" + Error.ToString() + "\r\n" + ((SqlException)Error).Errors[0].Message);
+                    pom1.WriteLine("Błąd:Tabela_Select\r\nTekst polecenia: " + WyslijPolecenie + "\r\n\r\n\r\n" + ex.ToString() + "\r\n" + ((SqlException)ex).Errors[0].Message);
                     pom1.Flush();
                     pom1.Close();
-                    Interaction.MsgBox(((SqlException)Error).Errors[0].Message);
+                    Interaction.MsgBox(((SqlException)ex).Errors[0].Message);
                 }
                 catch (Exception ex2)
                 {
                     ProjectData.SetProjectError(ex2);
                     var pom1 = new System.IO.StreamWriter(path + "Error_Log_" + Strings.Format(DateAndTime.Now, "yyyyMMdd_HHmmss") + ".txt");
-                    pom1.WriteLine("Błąd:Tabela_Select\r\nTekst polecenia: " + WyslijPolecenie + "\r\n\r\n\r\n" + Error.ToString());
+                    pom1.WriteLine("Błąd:Tabela_Select\r\nTekst polecenia: " + WyslijPolecenie + "\r\n\r\n\r\n" + ex.ToString());
                     pom1.Flush();
                     pom1.Close();
-                    Interaction.MsgBox(Error.ToString());
+                    Interaction.MsgBox(ex.ToString());
                     ProjectData.ClearProjectError();
                 }
                 ProjectData.ClearProjectError();
@@ -116,23 +115,22 @@ namespace JK_Optima_Mobile
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception Error2 = ex;
                 try
                 {
                     using var pom1 = new System.IO.StreamWriter(path + "Error_Log_" + Strings.Format(DateAndTime.Now, "yyyyMMdd_HHmmss") + ".txt");
-                    pom1.WriteLine("Błąd:Tabela_Select\r\nTekst polecenia: " + TekstPolecenia + "\r\n\r\n\r\n" + Error2.ToString() + "\r\n" + ((SqlException)Error2).Errors[0].Message);
+                    pom1.WriteLine("Błąd:Tabela_Select\r\nTekst polecenia: " + TekstPolecenia + "\r\n\r\n\r\n" + ex.ToString() + "\r\n" + ((SqlException)ex).Errors[0].Message);
                     pom1.Flush();
                     pom1.Close();
-                    Interaction.MsgBox(((SqlException)Error2).Errors[0].Message);
+                    Interaction.MsgBox(((SqlException)ex).Errors[0].Message);
                 }
                 catch (Exception ex2)
                 {
                     ProjectData.SetProjectError(ex2);
                     var pom1 = new System.IO.StreamWriter(path + "Error_Log_" + Strings.Format(DateAndTime.Now, "yyyyMMdd_HHmmss") + ".txt");
-                    pom1.WriteLine("Błąd:Tabela_Select\r\nTekst polecenia: " + TekstPolecenia + "\r\n\r\n\r\n" + Error2.ToString());
+                    pom1.WriteLine("Błąd:Tabela_Select\r\nTekst polecenia: " + TekstPolecenia + "\r\n\r\n\r\n" + ex.ToString());
                     pom1.Flush();
                     pom1.Close();
-                    Interaction.MsgBox(Error2.ToString());
+                    Interaction.MsgBox(ex.ToString());
                     ProjectData.ClearProjectError();
                 }
 
@@ -161,23 +159,22 @@ namespace JK_Optima_Mobile
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception Error = ex;
                 try
                 {
                     using var pom1 = new System.IO.StreamWriter(path + "Error_Log_" + Strings.Format(DateAndTime.Now, "yyyyMMdd_HHmmss") + ".txt");
-                    pom1.WriteLine("Błąd:Tabela_Select\r\nTekst polecenia: " + TekstPolecenia + "\r\n\r\n\r\n" + Error.ToString() + "\r\n" + ((SqlException)Error).Errors[0].Message);
+                    pom1.WriteLine("Błąd:Tabela_Select\r\nTekst polecenia: " + TekstPolecenia + "\r\n\r\n\r\n" + ex.ToString() + "\r\n" + ((SqlException)ex).Errors[0].Message);
                     pom1.Flush();
                     pom1.Close();
-                    Interaction.MsgBox(((SqlException)Error).Errors[0].Message);
+                    Interaction.MsgBox(((SqlException)ex).Errors[0].Message);
                 }
                 catch (Exception ex2)
                 {
                     ProjectData.SetProjectError(ex2);
                     var pom1 = new System.IO.StreamWriter(path + "Error_Log_" + Strings.Format(DateAndTime.Now, "yyyyMMdd_HHmmss") + ".txt");
-                    pom1.WriteLine("Błąd:Tabela_Select\r\nTekst polecenia: " + TekstPolecenia + "\r\n\r\n\r\n" + Error.ToString());
+                    pom1.WriteLine("Błąd:Tabela_Select\r\nTekst polecenia: " + TekstPolecenia + "\r\n\r\n\r\n" + ex.ToString());
                     pom1.Flush();
                     pom1.Close();
-                    Interaction.MsgBox(Error.ToString());
+                    Interaction.MsgBox(ex.ToString());
                     ProjectData.ClearProjectError();
                 }
 
@@ -209,23 +206,22 @@ namespace JK_Optima_Mobile
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception Error = ex;
                 try
                 {
                     using var pom1 = new System.IO.StreamWriter(path + "Error_Log_" + Strings.Format(DateAndTime.Now, "yyyyMMdd_HHmmss") + ".txt");
-                    pom1.WriteLine("Błąd:Tabela_Select\r\nTekst polecenia: " + TekstPolecenia + "\r\n\r\n\r\n" + Error.ToString() + "\r\n" + ((SqlException)Error).Errors[0].Message);
+                    pom1.WriteLine("Błąd:Tabela_Select\r\nTekst polecenia: " + TekstPolecenia + "\r\n\r\n\r\n" + ex.ToString() + "\r\n" + ((SqlException)ex).Errors[0].Message);
                     pom1.Flush();
                     pom1.Close();
-                    Interaction.MsgBox(((SqlException)Error).Errors[0].Message);
+                    Interaction.MsgBox(((SqlException)ex).Errors[0].Message);
                 }
                 catch (Exception ex2)
                 {
                     ProjectData.SetProjectError(ex2);
                     var pom1 = new System.IO.StreamWriter(path + "Error_Log_" + Strings.Format(DateAndTime.Now, "yyyyMMdd_HHmmss") + ".txt");
-                    pom1.WriteLine("Błąd:Tabela_Select\r\nTekst polecenia: " + TekstPolecenia + "\r\n\r\n\r\n" + Error.ToString());
+                    pom1.WriteLine("Błąd:Tabela_Select\r\nTekst polecenia: " + TekstPolecenia + "\r\n\r\n\r\n" + ex.ToString());
                     pom1.Flush();
                     pom1.Close();
-                    Interaction.MsgBox(Error.ToString());
+                    Interaction.MsgBox(ex.ToString());
                     ProjectData.ClearProjectError();
                 }
 
@@ -264,23 +260,22 @@ namespace JK_Optima_Mobile
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
                 try
                 {
                     using var pom1 = new System.IO.StreamWriter(path + "Error_Log_" + Strings.Format(DateAndTime.Now, "yyyyMMdd_HHmmss") + ".txt");
-                    pom1.WriteLine("Błąd:Tabela_Select\r\n\r\n\r\n" + ex2.ToString() + "\r\n" + ((SqlException)ex2).Errors[0].Message);
+                    pom1.WriteLine("Błąd:Tabela_Select\r\n\r\n\r\n" + ex.ToString() + "\r\n" + ((SqlException)ex).Errors[0].Message);
                     pom1.Flush();
                     pom1.Close();
-                    Interaction.MsgBox(((SqlException)ex2).Errors[0].Message);
+                    Interaction.MsgBox(((SqlException)ex).Errors[0].Message);
                 }
-                catch (Exception ex3)
+                catch (Exception ex2)
                 {
-                    ProjectData.SetProjectError(ex3);
+                    ProjectData.SetProjectError(ex2);
                     var pom1 = new System.IO.StreamWriter(path + "Error_Log_" + Strings.Format(DateAndTime.Now, "yyyyMMdd_HHmmss") + ".txt");
-                    pom1.WriteLine("Błąd:Tabela_Select\r\n\r\n\r\n" + ex2.ToString());
+                    pom1.WriteLine("Błąd:Tabela_Select\r\n\r\n\r\n" + ex.ToString());
                     pom1.Flush();
                     pom1.Close();
-                    Interaction.MsgBox(ex2.ToString());
+                    Interaction.MsgBox(ex.ToString());
                     ProjectData.ClearProjectError();
                 }
 
