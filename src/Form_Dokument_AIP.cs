@@ -491,19 +491,19 @@ namespace JK_Optima_Mobile
 		{
 			if (!Shown_Dokument_AIP)
 			{
-				if (Operators.CompareString(Strings.Mid(((object)Tag).ToString(), 1, 1), "P", false) == 0)
+				if (Operators.CompareString(Strings.Mid(Tag.ToString(), 1, 1), "P", false) == 0)
 				{
 					Module_Dodatkowe.Wczytaj_Pozycje_AIP(-1, pom_PAI_TrNId, ref _pom_table_pozycje, DataGrid_Pozycje);
 					PictureBox_Zapisz.Visible = true;
 				}
-				else if (Operators.CompareString(Strings.Mid(((object)Tag).ToString(), 1, 1), "L", false) == 0)
+				else if (Operators.CompareString(Strings.Mid(Tag.ToString(), 1, 1), "L", false) == 0)
 				{
 					PictureBox_Zapisz.Visible = false;
 					Module_Dodatkowe.Wczytaj_Pozycje_AIP(pom_PAI_NumerNr, pom_PAI_TrNId, ref _pom_table_pozycje, DataGrid_Pozycje);
 					PictureBox_Zapisz.Visible = true;
 				}
 				TextBox_Wprowadz_Kod.Text = "";
-				Text = ((object)Tag).ToString();
+				Text = Tag.ToString();
 				PictureBox_Plus.Visible = true;
 				PictureBox_Lupa.Visible = DataGrid_Pozycje.CurrentRowIndex > -1;
 				PictureBox_Kosz.Visible = DataGrid_Pozycje.CurrentRowIndex > -1;
@@ -535,14 +535,14 @@ namespace JK_Optima_Mobile
 				{
 					string[] wybrany = (string[])form_Lista.Tag;
 					DataTable towar = Module_Tabele.Tabela_Select("Twr_Kod,Twr_Nazwa,Twr_JM,Twr_EAN ", "CDN.Towary", "(Twr_Kod = '" + wybrany[0].Replace("'", "''") + "')", "", false);
-					if (checked(towar.Rows.Count > 0))
+					if (towar.Rows.Count > 0)
 					{
 						_pom_table_pozycje = (DataTable)DataGrid_Pozycje.DataSource;
 						DataRow wiersz = _pom_table_pozycje.NewRow();
 						wiersz["Kod       "] = wybrany[0];
 						wiersz["Ilość "] = "1";
-						wiersz["jm  "] = RuntimeHelpers.GetObjectValue(towar.Rows[0]["Twr_JM"]);
-						wiersz["Nazwa         "] = RuntimeHelpers.GetObjectValue(towar.Rows[0]["Twr_Nazwa"]);
+						wiersz["jm  "] = towar.Rows[0]["Twr_JM"];
+						wiersz["Nazwa         "] = towar.Rows[0]["Twr_Nazwa"];
 						_pom_table_pozycje.Rows.Add(wiersz);
 						_pom_table_pozycje.AcceptChanges();
 						Module_Dodatkowe.Formatuj_Grid(DataGrid_Pozycje, _pom_table_pozycje);
@@ -559,7 +559,7 @@ namespace JK_Optima_Mobile
 						{
 							wiersz["Ilość "] = Conversion.Val(form_Pozycja.TextBox_Ilosc.Text.Replace(",", "."));
 							wiersz["jm  "] = form_Pozycja.ComboBox_JM.Text;
-							wiersz["EAN       "] = RuntimeHelpers.GetObjectValue(towar.Rows[0]["Twr_EAN"]);
+							wiersz["EAN       "] = towar.Rows[0]["Twr_EAN"];
 							_pom_table_pozycje.AcceptChanges();
 							Module_Dodatkowe.Formatuj_Grid(DataGrid_Pozycje, _pom_table_pozycje);
 							DataGrid_Pozycje.DataSource = _pom_table_pozycje;
@@ -628,7 +628,7 @@ namespace JK_Optima_Mobile
 		private void PictureBox_Zapisz_Click(object sender, EventArgs e)
 		{
 			_pom_table_pozycje = (DataTable)DataGrid_Pozycje.DataSource;
-			if (checked(_pom_table_pozycje.Rows.Count == 0))
+			if (_pom_table_pozycje.Rows.Count == 0)
 			{
 				Interaction.MsgBox("Dokument musi posiadać przynajmniej jedna pozycję!");
 				return;
@@ -646,7 +646,7 @@ namespace JK_Optima_Mobile
 
 		private void Timer2_Tick(object sender, EventArgs e)
 		{
-			if (checked(ProgressBar1.Value >= 100))
+			if (ProgressBar1.Value >= 100)
 			{
 				ProgressBar1.Value = 0;
 			}
@@ -676,7 +676,7 @@ namespace JK_Optima_Mobile
 				ProgressBar1.Visible = true;
 				Timer2.Enabled = true;
 				Refresh();
-				DataTable naglowek = Module_Tabele.Tabela_Select("TrN_DataWys, TrN_DataOpe, TrN_Bufor, TrN_FaId, TrN_TypNB, TrN_Rabat, TrN_FPlId, TrN_PodID, TrN_OdbID, TrN_NumerNr, TrN_Termin, TrN_Opis, TrN_TrNID, TrN_DDfId, TrN_MagZrdId", "cdn.TraNag", "Trn_NumerPelny='" + Strings.Mid(Strings.Mid(((object)Tag).ToString(), 2), 1, Strings.Len(Strings.Mid(((object)Tag).ToString(), 2)) - 5).Replace("'", "''") + "'", "", false);
+				DataTable naglowek = Module_Tabele.Tabela_Select("TrN_DataWys, TrN_DataOpe, TrN_Bufor, TrN_FaId, TrN_TypNB, TrN_Rabat, TrN_FPlId, TrN_PodID, TrN_OdbID, TrN_NumerNr, TrN_Termin, TrN_Opis, TrN_TrNID, TrN_DDfId, TrN_MagZrdId", "cdn.TraNag", "Trn_NumerPelny='" + Strings.Mid(Strings.Mid(Tag.ToString(), 2), 1, Strings.Len(Strings.Mid(Tag.ToString(), 2)) - 5).Replace("'", "''") + "'", "", false);
 				if (naglowek.Rows.Count > 0)
 				{
 					// filtr na pozycjach arkusza w pamięci: dodane i zmienione, a jeszcze niezapisane, zostają
@@ -698,7 +698,7 @@ namespace JK_Optima_Mobile
 		{
 			if (!Information.IsNothing(DataGrid_Pozycje.CurrentCell))
 			{
-				PictureBox_Lupa_Click(RuntimeHelpers.GetObjectValue(sender), e);
+				PictureBox_Lupa_Click(sender, e);
 			}
 		}
 	}

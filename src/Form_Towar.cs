@@ -1506,7 +1506,7 @@ namespace JK_Optima_Mobile {
         }
         
         private void DataGrid_Ceny_DoubleClick(object sender, EventArgs e) {
-            this.PictureBox_Lupa_Click(RuntimeHelpers.GetObjectValue(sender), e);
+            this.PictureBox_Lupa_Click(sender, e);
         }
         
         private void Form_Towar_Load(object sender, EventArgs e) {

@@ -63,12 +63,12 @@ strSQL = "";
 				strSQL = strSQL + "          -- Operator inicjujący dokument do numeracji" + "\r\n";
 				strSQL = strSQL + " 1,";
 				strSQL = strSQL + "          -- Stanowisko, na którym zainicjowano dokument" + "\r\n";
-				strSQL = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(strSQL, ((ListControl)pom.ComboBox_Magazyn).SelectedValue), ",          -- Id magazynu do numeracji"), "\r\n"));
+				strSQL = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(strSQL, pom.ComboBox_Magazyn.SelectedValue), ",          -- Id magazynu do numeracji"), "\r\n"));
 				strSQL = strSQL + " '" + Strings.Format(pom.DateTimePicker_Sprzedazy.Value, "yyyy-MM-dd") + "',";
 				strSQL = strSQL + "     -- data dokumentu do numeracji" + "\r\n";
 				strSQL = strSQL + " '" + Strings.Replace(pom.ComboBox_Seria.Text.Trim(), "'", "''") + "',";
 				strSQL = strSQL + "    -- seria operatora" + "\r\n";
-				strSQL = strSQL + " '" + Strings.Mid(Conversions.ToString(((Control)pom).Tag), Strings.Len(RuntimeHelpers.GetObjectValue(((Control)pom).Tag)) - 1) + "' ," + "\r\n";
+				strSQL = strSQL + " '" + Strings.Mid(Conversions.ToString(pom.Tag), Strings.Len(pom.Tag) - 1) + "' ," + "\r\n";
 				strSQL = strSQL + "'' ,  NULL)" + "\r\n";
 
 
@@ -77,7 +77,7 @@ strSQL = "";
 				strSQL = strSQL + " @NrLokalu = [Knt_NrLokalu], @Miasto = [Knt_Miasto], @KodPocztowy = [Knt_KodPocztowy]," + "\r\n";
 				strSQL = strSQL + " @Poczta = [Knt_Poczta], @Adres2 = [Knt_Adres2], @NipE = [Knt_NipE], @NipKraj = [Knt_NipKraj], @PodmiotGLN = [Knt_GLN], @Finalny = [Knt_Finalny]," + "\r\n";
 				strSQL = strSQL + " @FinalnyWegiel = [Knt_FinalnyWegiel], @Export = [Knt_Export], @Pesel = [Knt_Pesel], @PodatekVat = [Knt_PodatekVat]" + "\r\n";
-				  strSQL = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(strSQL + " FROM CDN.Kontrahenci WHERE Knt_KntID = ", ((ListControl)pom.ComboBox_Kontrahent).SelectedValue), "\r\n"));
+				  strSQL = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(strSQL + " FROM CDN.Kontrahenci WHERE Knt_KntID = ", pom.ComboBox_Kontrahent.SelectedValue), "\r\n"));
 
 				strSQL = strSQL + " SELECT @Odb_Nazwa1 = [Knt_Nazwa1], @Odb_Nazwa2 = [Knt_Nazwa2], @Odb_Nazwa3 = [Knt_Nazwa3], @Odb_Kraj = [Knt_Kraj], @Odb_Wojewodztwo = [Knt_Wojewodztwo]," + "\r\n";
 				strSQL = strSQL + " @Odb_Powiat = [Knt_Powiat], @Odb_Gmina = [Knt_Gmina], @Odb_Ulica = [Knt_Ulica], @Odb_NrDomu = [Knt_NrDomu]," + "\r\n";
@@ -85,7 +85,7 @@ strSQL = "";
 				strSQL = strSQL + " @Odb_Poczta = [Knt_Poczta], @Odb_Adres2 = [Knt_Adres2], @Odb_NipE = [Knt_NipE], @Odb_NipKraj = [Knt_NipKraj], @Odb_GLN = [Knt_GLN]," + "\r\n";
 				strSQL = strSQL + " @Odb_Telefon = [Knt_Telefon1], @Odb_Email = [Knt_Email]" + "\r\n";
               
-				 strSQL = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(strSQL + " FROM CDN.Kontrahenci WHERE Knt_KntID = ", ((ListControl)pom.ComboBox_Odbiorca).SelectedValue), "\r\n"));
+				 strSQL = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(strSQL + " FROM CDN.Kontrahenci WHERE Knt_KntID = ", pom.ComboBox_Odbiorca.SelectedValue), "\r\n"));
 
 				strSQL = strSQL + " DECLARE @NumerNr int" + "\r\n";
 				strSQL = strSQL + " SELECT @NumerNr = isnull(MAX(TrN_NumerNr),0) FROM CDN.TraNag WHERE TrN_TypDokumentu = " + Conversions.ToString(pom.pom_Typ_Dokumentu) + "\r\n";
@@ -219,7 +219,7 @@ strSQL = "";
 				strSQL = strSQL + " VALUES (";
 				strSQL = strSQL + " GETDATE(),";
 
-				var DT_Temp = Module_Tabele.Tabela_Select("DDf_DDfID", "CDN.DokDefinicje", "(DDf_Symbol = '" + Strings.Mid(Conversions.ToString(((Control)pom).Tag), Strings.Len(RuntimeHelpers.GetObjectValue(((Control)pom).Tag)) - 1) + "')");
+				var DT_Temp = Module_Tabele.Tabela_Select("DDf_DDfID", "CDN.DokDefinicje", "(DDf_Symbol = '" + Strings.Mid(Conversions.ToString(pom.Tag), Strings.Len(pom.Tag) - 1) + "')");
 				if (DT_Temp.Rows.Count > 0)
 				{
 					strSQL = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(strSQL + " ", DT_Temp.Rows[0]["DDf_DDfID"]), ","));
@@ -244,7 +244,7 @@ strSQL = "";
 				strSQL = strSQL + " 0,";
 				strSQL = strSQL + " " + Conversions.ToString(pom.pom_Typ_Dokumentu) + "000, ";
 				strSQL = strSQL + " 1,";
-				strSQL = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(strSQL + " ", ((ListControl)pom.ComboBox_Kontrahent).SelectedValue), ","));
+				strSQL = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(strSQL + " ", pom.ComboBox_Kontrahent.SelectedValue), ","));
 				  strSQL = strSQL + " @KodPocztowy,";
 				strSQL = strSQL + " @NipKraj,";
 				strSQL = strSQL + " @NipE,";
@@ -252,7 +252,7 @@ strSQL = "";
 				strSQL = strSQL + " @Finalny,";
 				strSQL = strSQL + " @Export,";
 				strSQL = strSQL + " 1,";
-				strSQL = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(strSQL + " ", ((ListControl)pom.ComboBox_Odbiorca).SelectedValue), ","));
+				strSQL = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(strSQL + " ", pom.ComboBox_Odbiorca.SelectedValue), ","));
 				strSQL = strSQL + " @Odb_KodPocztowy,";
 				strSQL = strSQL + " @Odb_NipKraj,";
 				strSQL = strSQL + " @Odb_NipE,";
@@ -273,17 +273,17 @@ strSQL = "";
 				strSQL = strSQL + " 1,";
 				strSQL = strSQL + " 0,";
 				strSQL = strSQL + " 0,";
-				string strTag = Strings.Mid(Conversions.ToString(((Control)pom).Tag), Strings.Len(RuntimeHelpers.GetObjectValue(((Control)pom).Tag)) - 1);
+				string strTag = Strings.Mid(Conversions.ToString(pom.Tag), Strings.Len(pom.Tag) - 1);
 				if (Operators.CompareString(strTag, "WZ", false) == 0 || Operators.CompareString(strTag, "PZ", false) == 0 || Operators.CompareString(strTag, "RW", false) == 0 || Operators.CompareString(strTag, "PW", false) == 0 || Operators.CompareString(strTag, "MM", false) == 0 || Operators.CompareString(strTag, "PWP", false) == 0 || Operators.CompareString(strTag, "RWS", false) == 0 || Operators.CompareString(strTag, "AI", false) == 0 || Operators.CompareString(strTag, "BOM", false) == 0 || Operators.CompareString(strTag, "WKA", false) == 0 || Operators.CompareString(strTag, "PKA", false) == 0 || Operators.CompareString(strTag, "RO", false) == 0) {
 				strSQL = strSQL + " " + Conversions.ToString(0) + ",";
 				} else {
 				strSQL = strSQL + " " + Conversions.ToString(1) + ",";
 				}
 
-				strSQL = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(strSQL + " ", ((ListControl)pom.ComboBox_Magazyn).SelectedValue), ","));
-				strSQL = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(strSQL + " ", RuntimeHelpers.GetObjectValue(Interaction.IIf(pom.ComboBox_Licz_Od.SelectedIndex == 0, 1, 2))), ","));
+				strSQL = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(strSQL + " ", pom.ComboBox_Magazyn.SelectedValue), ","));
+				strSQL = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(strSQL + " ", Interaction.IIf(pom.ComboBox_Licz_Od.SelectedIndex == 0, 1, 2)), ","));
 				strSQL = strSQL + " " + Conversion.Val(pom.TextBox_Rabat.Text.Replace(",", ".")).ToString(System.Globalization.CultureInfo.InvariantCulture) + ",";
-				strTag = Strings.Mid(Conversions.ToString(((Control)pom).Tag), Strings.Len(RuntimeHelpers.GetObjectValue(((Control)pom).Tag)) - 1);
+				strTag = Strings.Mid(Conversions.ToString(pom.Tag), Strings.Len(pom.Tag) - 1);
 				if (Operators.CompareString(strTag, "PZ", false) == 0) {				strSQL = strSQL + " " + Conversions.ToString(1) + ",";
 				} else if (Operators.CompareString(strTag, "WZ", false) == 0) {				strSQL = strSQL + " " + Conversions.ToString(2) + ",";
 				} else if (Operators.CompareString(strTag, "RO", false) == 0) {				strSQL = strSQL + " " + Conversions.ToString(2) + ",";
@@ -354,7 +354,7 @@ strSQL = "";
 				strSQL = strSQL + " '',";
 				strSQL = strSQL + " 0,";
 				strSQL = strSQL + " 1,";
-				strSQL = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(strSQL + " ", ((ListControl)pom.ComboBox_Kontrahent).SelectedValue), ","));
+				strSQL = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(strSQL + " ", pom.ComboBox_Kontrahent.SelectedValue), ","));
 				strSQL = strSQL + " 0,";
 				strSQL = strSQL + " 0,";
 				strSQL = strSQL + " 0,";
@@ -476,7 +476,7 @@ string strSQL = "";
 				strSQL = strSQL + Strings.Replace((_KursL.ToString()), ",", ".", 1, -1, Constants.vbBinaryCompare) + ",";
 				strSQL = strSQL + Strings.Replace(_KursM.ToString(), ",", ".", 1, -1, Constants.vbBinaryCompare) + ",";
 				strSQL = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(strSQL + Conversions.ToString(_MagZrdId) + ",", _Rodzaj), ","), _TypNB), ",'"));
-				strSQL = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(strSQL + Strings.Format(_DataDok, "yyyy-MM-dd") + "','" + Strings.Format(_DataOpe, "yyyy-MM-dd") + "','" + Strings.Format(_DataKur, "yyyy-MM-dd") + "',", RuntimeHelpers.GetObjectValue(Interaction.IIf(_Czy_Zakupu, "1", "Null"))), ","));
+				strSQL = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(strSQL + Strings.Format(_DataDok, "yyyy-MM-dd") + "','" + Strings.Format(_DataOpe, "yyyy-MM-dd") + "','" + Strings.Format(_DataKur, "yyyy-MM-dd") + "',", Interaction.IIf(_Czy_Zakupu, "1", "Null")), ","));
 				strSQL = strSQL + "@SrvName,'" + Strings.Replace(_Serwer_Konfiguracja, "'", "''") + "',@lp,'',";
 				strSQL = strSQL + Conversions.ToString(_TRN_ID_Dokumentu) + ",1,0,0,0,";
 				strSQL = strSQL + Conversions.ToString(1) + ",-1,0,0,0";

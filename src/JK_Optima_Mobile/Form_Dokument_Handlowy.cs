@@ -2123,8 +2123,8 @@ namespace JK_Optima_Mobile {
           CheckBox_Bufor.Checked = Conversions.ToBoolean(Interaction.IIf(Operators.ConditionalCompareObjectEqual(tabela.Rows[0]["TrN_Bufor"], 1, false), true, false));
           CheckBox_Generuj_Powiazany.Checked = !(tabela.Rows[0]["TrN_FaId"] is DBNull);
           ComboBox_Licz_Od.SelectedIndex = Conversions.ToInteger(Interaction.IIf(Operators.ConditionalCompareObjectEqual(tabela.Rows[0]["TrN_TypNB"], 1, false), 0, 1));
-          TextBox_Rabat.Text = Strings.Format(RuntimeHelpers.GetObjectValue(tabela.Rows[0]["TrN_Rabat"]), "##0.00");
-          ComboBox_Forma_Platnosci.SelectedValue = RuntimeHelpers.GetObjectValue(tabela.Rows[0]["TrN_FPlId"]);
+          TextBox_Rabat.Text = Strings.Format(tabela.Rows[0]["TrN_Rabat"], "##0.00");
+          ComboBox_Forma_Platnosci.SelectedValue = tabela.Rows[0]["TrN_FPlId"];
           TextBox_Numer.Text = Conversions.ToString(tabela.Rows[0]["TrN_NumerNr"]);
           DateTimePicker_Termin.Value = Conversions.ToDate(tabela.Rows[0]["TrN_Termin"]);
           TextBox_Opis.Text = Conversions.ToString(tabela.Rows[0]["TrN_Opis"]);
@@ -2132,21 +2132,21 @@ namespace JK_Optima_Mobile {
           TextBox_razem_Netto.Text = Conversions.ToString(Module_Dodatkowe.Policz_Netto_Brutto(_pom_table_pozycje, true));
           TextBox_razem_Brutto.Text = Conversions.ToString(Module_Dodatkowe.Policz_Netto_Brutto(_pom_table_pozycje, false));
           Module_Dodatkowe.Wczytaj_Atrybuty(Conversions.ToInteger(tabela.Rows[0]["TrN_TrNID"]), ref _pom_table_atrybuty, DataGrid_Atrybuty);
-          ComboBox_Kontrahent.SelectedValue = RuntimeHelpers.GetObjectValue(tabela.Rows[0]["TrN_PodID"]);
+          ComboBox_Kontrahent.SelectedValue = tabela.Rows[0]["TrN_PodID"];
 
           if (ComboBox_Kontrahent.SelectedValue is int) {
             Zmien_Kontrahenta(Conversions.ToInteger(ComboBox_Kontrahent.SelectedValue), false);
           }
 
-          ComboBox_Odbiorca.SelectedValue = RuntimeHelpers.GetObjectValue(tabela.Rows[0]["TrN_OdbID"]);
+          ComboBox_Odbiorca.SelectedValue = tabela.Rows[0]["TrN_OdbID"];
 
           if (ComboBox_Odbiorca.SelectedValue is int) {
             Zmien_Kontrahenta(Conversions.ToInteger(ComboBox_Odbiorca.SelectedValue), true);
           }
 
-          ComboBox_Magazyn.SelectedValue = RuntimeHelpers.GetObjectValue(tabela.Rows[0]["TrN_MagZrdId"]);
+          ComboBox_Magazyn.SelectedValue = tabela.Rows[0]["TrN_MagZrdId"];
           ComboBox_Seria.Text = "";
-          ComboBox_Dokument.SelectedValue = RuntimeHelpers.GetObjectValue(tabela.Rows[0]["TrN_DDfId"]);
+          ComboBox_Dokument.SelectedValue = tabela.Rows[0]["TrN_DDfId"];
           PictureBox_Zapisz.Enabled = CheckBox_Bufor.Checked;
         }
       }
@@ -2175,7 +2175,7 @@ namespace JK_Optima_Mobile {
       if (Shown_Dokument_Handlowy == false) return;
       if (ComboBox_Kontrahent.SelectedValue is int) {
         Zmien_Kontrahenta(Conversions.ToInteger(ComboBox_Kontrahent.SelectedValue), false);
-        ComboBox_Odbiorca.SelectedValue = RuntimeHelpers.GetObjectValue(ComboBox_Kontrahent.SelectedValue);
+        ComboBox_Odbiorca.SelectedValue = ComboBox_Kontrahent.SelectedValue;
         Zmien_Kontrahenta(Conversions.ToInteger(ComboBox_Odbiorca.SelectedValue), true);
       }
     }
@@ -2199,14 +2199,14 @@ namespace JK_Optima_Mobile {
       if (tabela.Rows.Count > 0) {
         if (!_Odbiorca) {
           TextBox_Nazwa_Kontrahenta.Text = Conversions.ToString(tabela.Rows[0]["Knt_Nazwa1"]);
-          TextBox_Kon1_Adres.Text = ((object)tabela.Rows[0]["Knt_KodPocztowy"]).ToString().Trim() + " " + ((object)tabela.Rows[0]["Knt_Miasto"]).ToString().Trim() + " ul." + ((object)tabela.Rows[0]["Knt_Ulica"]).ToString().Trim() + " " + ((object)tabela.Rows[0]["Knt_NrDomu"]).ToString().Trim() + "/" + ((object)tabela.Rows[0]["Knt_NrLokalu"]).ToString().Trim();
+          TextBox_Kon1_Adres.Text = tabela.Rows[0]["Knt_KodPocztowy"].ToString().Trim() + " " + tabela.Rows[0]["Knt_Miasto"].ToString().Trim() + " ul." + tabela.Rows[0]["Knt_Ulica"].ToString().Trim() + " " + tabela.Rows[0]["Knt_NrDomu"].ToString().Trim() + "/" + tabela.Rows[0]["Knt_NrLokalu"].ToString().Trim();
           TextBox_Kon1_Kod.Text = ComboBox_Kontrahent.Text;
-          TextBox_Kon1_Nazwa.Text = ((object)tabela.Rows[0]["Knt_Nazwa1"]).ToString().Trim() + ((object)tabela.Rows[0]["Knt_Nazwa2"]).ToString().Trim() + ((object)tabela.Rows[0]["Knt_Nazwa3"]).ToString().Trim();
+          TextBox_Kon1_Nazwa.Text = tabela.Rows[0]["Knt_Nazwa1"].ToString().Trim() + tabela.Rows[0]["Knt_Nazwa2"].ToString().Trim() + tabela.Rows[0]["Knt_Nazwa3"].ToString().Trim();
           TextBox_Kon1_NIP.Text = Conversions.ToString(tabela.Rows[0]["Knt_NipE"]);
         }
         else {
-          TextBox_Kon2_Adres.Text = ((object)tabela.Rows[0]["Knt_KodPocztowy"]).ToString().Trim() + " " + ((object)tabela.Rows[0]["Knt_Miasto"]).ToString().Trim() + " ul." + ((object)tabela.Rows[0]["Knt_Ulica"]).ToString().Trim() + " " + ((object)tabela.Rows[0]["Knt_NrDomu"]).ToString().Trim() + "/" + ((object)tabela.Rows[0]["Knt_NrLokalu"]).ToString().Trim();
-          TextBox_Kon2_Nazwa.Text = ((object)tabela.Rows[0]["Knt_Nazwa1"]).ToString().Trim() + ((object)tabela.Rows[0]["Knt_Nazwa2"]).ToString().Trim() + ((object)tabela.Rows[0]["Knt_Nazwa3"]).ToString().Trim();
+          TextBox_Kon2_Adres.Text = tabela.Rows[0]["Knt_KodPocztowy"].ToString().Trim() + " " + tabela.Rows[0]["Knt_Miasto"].ToString().Trim() + " ul." + tabela.Rows[0]["Knt_Ulica"].ToString().Trim() + " " + tabela.Rows[0]["Knt_NrDomu"].ToString().Trim() + "/" + tabela.Rows[0]["Knt_NrLokalu"].ToString().Trim();
+          TextBox_Kon2_Nazwa.Text = tabela.Rows[0]["Knt_Nazwa1"].ToString().Trim() + tabela.Rows[0]["Knt_Nazwa2"].ToString().Trim() + tabela.Rows[0]["Knt_Nazwa3"].ToString().Trim();
           TextBox_Kon2_NIP.Text = Conversions.ToString(tabela.Rows[0]["Knt_NipE"]);
         }
       }

@@ -503,7 +503,7 @@ namespace JK_Optima_Mobile
 		{
 			if (e.KeyCode == Keys.Enter)
 			{
-				PictureBox_Lejek_Click(RuntimeHelpers.GetObjectValue(sender), e);
+				PictureBox_Lejek_Click(sender, e);
 			}
 		}
 
@@ -742,7 +742,7 @@ namespace JK_Optima_Mobile
 			// Załąda wszystko wyszukuj ...
 			if (Operators.ConditionalCompareObjectEqual(Podstaw_Dane(), true, false) && Module_Dodatkowe.Czy_ZD | Module_Dodatkowe.Czy_PZ | Module_Dodatkowe.Czy_Kontrola_Dok)
 			{
-				PB_Dodatkowe_Click(RuntimeHelpers.GetObjectValue(sender), e);
+				PB_Dodatkowe_Click(sender, e);
 			}
 		}
 
@@ -799,7 +799,7 @@ namespace JK_Optima_Mobile
 				}
 				else
 				{
-					PictureBox_Lupa_Click(RuntimeHelpers.GetObjectValue(sender), e);
+					PictureBox_Lupa_Click(sender, e);
 				}
 			}
 		}

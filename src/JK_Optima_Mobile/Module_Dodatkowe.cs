@@ -100,7 +100,7 @@ namespace JK_Optima_Mobile
         {
             _pom_table_pozycje = Module_Tabele.Tabela_Select("PAE_TwrKod as [Kod       ],PAE_TwrEAN as [EAN       ],  PAE_Ilosc as [Ilość ], PAE_Jm as [jm  ], PAE_TwrNazwa as [Nazwa         ],PAE_PAEId as[__ID__]", "CDN.PodArkuszInwenElem RIGHT OUTER JOIN CDN.PodArkuszInwenNag ON CDN.PodArkuszInwenElem.PAE_PAIId = CDN.PodArkuszInwenNag.PAI_PAIId", "PAI_TrNId=" + pom_PAI_TrNId + " and PAI_NumerNr = " + pom_PAI_NumerNr, "PAE_Lp", false);
             Formatuj_Grid(_Grid, _pom_table_pozycje);
-            _Grid.DataSource = (object)_pom_table_pozycje;
+            _Grid.DataSource = _pom_table_pozycje;
         }
 
     }

@@ -104,12 +104,12 @@ namespace JK_Optima_Mobile
                 if (_Czy_Konfiguracja)
                 {
                     Tabela_WykonajPolecenie_Konfiguracja_Command.CommandText = TekstPolecenia;
-                    Tabela_WykonajPolecenie_ExecuteScalar_return = RuntimeHelpers.GetObjectValue(Tabela_WykonajPolecenie_Konfiguracja_Command.ExecuteScalar());
+                    Tabela_WykonajPolecenie_ExecuteScalar_return = Tabela_WykonajPolecenie_Konfiguracja_Command.ExecuteScalar();
                 }
                 else
                 {
                     Tabela_WykonajPolecenie_Baza_Command.CommandText = TekstPolecenia;
-                    Tabela_WykonajPolecenie_ExecuteScalar_return = RuntimeHelpers.GetObjectValue(Tabela_WykonajPolecenie_Baza_Command.ExecuteScalar());
+                    Tabela_WykonajPolecenie_ExecuteScalar_return = Tabela_WykonajPolecenie_Baza_Command.ExecuteScalar();
                 }
             }
             catch (Exception ex)
