@@ -382,7 +382,7 @@ namespace JK_Optima_Mobile
 
         private void TextBox1_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            if (e.KeyChar != (char)8 & Conversions.ToString(e.KeyChar) != "0" & Conversions.ToString(e.KeyChar) != "1" & Conversions.ToString(e.KeyChar) != "2" & Conversions.ToString(e.KeyChar) != "3" & Conversions.ToString(e.KeyChar) != "4" & Conversions.ToString(e.KeyChar) != "5" & Conversions.ToString(e.KeyChar) != "6" & Conversions.ToString(e.KeyChar) != "7" & Conversions.ToString(e.KeyChar) != "8" & Conversions.ToString(e.KeyChar) != "9" & Conversions.ToString(e.KeyChar) != "," & Conversions.ToString(e.KeyChar) != ".")
+            if (e.KeyChar != '\b' & Conversions.ToString(e.KeyChar) != "0" & Conversions.ToString(e.KeyChar) != "1" & Conversions.ToString(e.KeyChar) != "2" & Conversions.ToString(e.KeyChar) != "3" & Conversions.ToString(e.KeyChar) != "4" & Conversions.ToString(e.KeyChar) != "5" & Conversions.ToString(e.KeyChar) != "6" & Conversions.ToString(e.KeyChar) != "7" & Conversions.ToString(e.KeyChar) != "8" & Conversions.ToString(e.KeyChar) != "9" & Conversions.ToString(e.KeyChar) != "," & Conversions.ToString(e.KeyChar) != ".")
             {
                 e.Handled = true;
             }

@@ -1479,20 +1479,20 @@ namespace JK_Optima_Mobile {
         }
         
         private void TextBox_Kod_TextChanged(object sender, EventArgs e) {
-            bool POM_BOOL = false;
+            bool Kod_Istnieje = false;
             if ((Operators.CompareString(Strings.Mid(this.Tag.ToString(), 1, 1), "P", false) == 0)) {
-                POM_BOOL = (Module_Tabele.Tabela_Select("top (1) twr_kod", "cdn.Towary", ("Twr_Kod='" + (Sql_Tekst(this.TextBox_Kod.Text.Trim()) + "'")), "", false).Rows.Count > 0);
+                Kod_Istnieje = (Module_Tabele.Tabela_Select("top (1) twr_kod", "cdn.Towary", ("Twr_Kod='" + (Sql_Tekst(this.TextBox_Kod.Text.Trim()) + "'")), "", false).Rows.Count > 0);
             }
             this.Label_Blad_Kod.Visible = ((Operators.CompareString(this.TextBox_Kod.Text, "", false) == 0) 
-                        | POM_BOOL);
+                        | Kod_Istnieje);
         }
         
         private void TextBox_EAN_TextChanged(object sender, EventArgs e) {
-            bool POM_BOOL = false;
+            bool EAN_Istnieje = false;
             if ((Operators.CompareString(Strings.Mid(this.Tag.ToString(), 1, 1), "P", false) == 0) && this.TextBox_EAN.Text.Trim() != "") {
-                POM_BOOL = (Module_Tabele.Tabela_Select("top (1) twr_Ean", "cdn.Towary", ("Twr_Ean='" + (Sql_Tekst(this.TextBox_EAN.Text.Trim()) + "'")), "", false).Rows.Count > 0);
+                EAN_Istnieje = (Module_Tabele.Tabela_Select("top (1) twr_Ean", "cdn.Towary", ("Twr_Ean='" + (Sql_Tekst(this.TextBox_EAN.Text.Trim()) + "'")), "", false).Rows.Count > 0);
             }
-            this.Label_Blad_Ean.Visible = POM_BOOL;
+            this.Label_Blad_Ean.Visible = EAN_Istnieje;
         }
         
         private void PB_Zasoby_Click(object sender, EventArgs e) {

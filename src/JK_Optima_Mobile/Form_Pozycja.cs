@@ -367,7 +367,7 @@ namespace JK_Optima_Mobile
 
 		private void TextBox_Ilosc_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar != 8 & Convert.ToString(e.KeyChar) != "0" & Convert.ToString(e.KeyChar) != "1" & Convert.ToString(e.KeyChar) != "2" & Convert.ToString(e.KeyChar) != "3" & Convert.ToString(e.KeyChar) != "4" & Convert.ToString(e.KeyChar) != "5" & Convert.ToString(e.KeyChar) != "6" & Convert.ToString(e.KeyChar) != "7" & Convert.ToString(e.KeyChar) != "8" & Convert.ToString(e.KeyChar) != "9" & Convert.ToString(e.KeyChar) != "," & Convert.ToString(e.KeyChar) != ".")
+			if (e.KeyChar != '\b' & Convert.ToString(e.KeyChar) != "0" & Convert.ToString(e.KeyChar) != "1" & Convert.ToString(e.KeyChar) != "2" & Convert.ToString(e.KeyChar) != "3" & Convert.ToString(e.KeyChar) != "4" & Convert.ToString(e.KeyChar) != "5" & Convert.ToString(e.KeyChar) != "6" & Convert.ToString(e.KeyChar) != "7" & Convert.ToString(e.KeyChar) != "8" & Convert.ToString(e.KeyChar) != "9" & Convert.ToString(e.KeyChar) != "," & Convert.ToString(e.KeyChar) != ".")
 				e.Handled = true;
 
 			if ((Strings.InStr(TextBox_Ilosc.Text, ",", CompareMethod.Binary) > 0 | Strings.InStr(TextBox_Ilosc.Text, ".", CompareMethod.Binary) > 0) & (Convert.ToString(e.KeyChar) == "," | Convert.ToString(e.KeyChar) == "."))

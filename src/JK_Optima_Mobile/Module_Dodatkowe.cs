@@ -61,11 +61,11 @@ namespace JK_Optima_Mobile
         {
             return Interaction.MsgBox(_Tekst, _MsgBoxStyle, _Tytul);
         }
-        public static Double Policz_Netto_Brutto(DataTable _database, Boolean _Netto)
+        public static Double Policz_Netto_Brutto(DataTable _Table, Boolean _Netto)
         {
             Double __Tmp_Wartosc_Pozycji = 0;
             DataTable __Tmp_Stawka;
-            foreach (DataRow _Row in _database.Rows)
+            foreach (DataRow _Row in _Table.Rows)
             {
                 __Tmp_Stawka = Module_Tabele.Tabela_Select("Twr_Stawka, Twr_Flaga", "CDN.Towary", "Twr_Kod='" + Convert.ToString(_Row["Kod       "]).Replace("'", "''") + "'", "", false);
                 Double __Stawka = 0;
