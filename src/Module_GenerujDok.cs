@@ -1,4 +1,4 @@
-using Microsoft.VisualBasic; using Microsoft.VisualBasic.CompilerServices; using System; using System.Collections.Generic; using System.Data; using System.Runtime.CompilerServices; using System.Windows.Forms;
+using Microsoft.VisualBasic; using Microsoft.VisualBasic.CompilerServices; using System; using System.Collections.Generic; using System.Data;
 
 namespace JK_Optima_Mobile
 {
